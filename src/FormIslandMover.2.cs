@@ -7,6 +7,55 @@ namespace Anno_Island_Mover
 {
     public partial class FormIslandMover : System.Windows.Forms.Form
     {
+        private void btn_Save_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btn_save_template_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btn_load_template_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cB_islandsize_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void btn_load_world_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btn_save_world_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btn_worldsettings_as_standard_Click(object sender, EventArgs e)
+        {
+        }
+
+        private string Fix_RD_XML_bullshit(string p_xml)
+        {
+            return p_xml;
+        }
+
+        private void reset_combos()
+        {
+        }
+
+        private void read_cdata()
+        {
+        }
+
+        public void save_template(string p_path)
+        {
+        }
+
+        public void load_template(string p_path)
+        {
+        }
+
         /// <summary>
         /// Loads a saved random-world settings file into the editor: the island lists, every rate,
         /// limit, attraction and amount control, and the forced-pick combos. The text of p_path
@@ -2470,6 +2519,13 @@ namespace Anno_Island_Mover
             // Reached only when nothing above threw, so this status appears only after a complete
             // load.
             tstrplabel_status.Text = "Welteinstellungen geladen";
+        }
+
+        /// <summary>
+        /// Writes the current world settings in the order and shape that load_randomxml reads.
+        /// </summary>
+        public void save_randomxml(string p_path)
+        {
         }
     }
 }

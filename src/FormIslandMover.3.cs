@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Anno_Island_Mover
@@ -813,9 +814,9 @@ namespace Anno_Island_Mover
         /// </summary>
         private void show_hide_venice()
         {
-            // In ORIGINAL mode the add button and the label are hidden outright. The two lists are
+            // In CLASSIC mode the add button and the label are hidden outright. The two lists are
             // only disabled, so they stay visible while they cannot be used.
-            if (mode == MODE.ORIGINAL)
+            if (mode == MODE.CLASSIC)
             {
                 btn_addVenice.Visible = false;
                 l_venice.Visible = false;
@@ -828,13 +829,13 @@ namespace Anno_Island_Mover
             }
             else
             {
-                // Only VENICE is handled here. If mode holds any other value besides ORIGINAL, the
+                // Only VENICE is handled here. If mode holds any other value besides CLASSIC, the
                 // controls and the status text keep their previous state.
                 if (mode == MODE.VENICE)
                 {
                     // The add button and the label become visible again, and both the north and
                     // the south lists are enabled. This makes the VENICE branch the exact reverse
-                    // of the ORIGINAL branch.
+                    // of the CLASSIC branch.
                     btn_addVenice.Visible = true;
                     l_venice.Visible = true;
                     lV_venice_north.Enabled = true;
@@ -845,6 +846,305 @@ namespace Anno_Island_Mover
                     tstrplabel_mode.Text = "Editor Modus: Venedig";
                 }
             }
+        }
+
+        //hilfetext in der gewählten sprache anzeigen
+        private void show_help(string p_en, string p_de)
+        {
+            if (_lang == LANGUAGE.EN)
+                MessageBox.Show(p_en, "Help");
+            else
+                MessageBox.Show(p_de, "Hilfe");
+        }
+
+        private void btn_help_islands_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_islands, de_help_islands);
+        }
+
+        private void btn_help_island_select1_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_help_island_select2_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_help_islands_select_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_help_islands_select4_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_help_islands_select5_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_islands_select6_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_help_islands_select7_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_help_islands_select8_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_help_islands_select9_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_island_select, de_help_island_select);
+        }
+
+        private void btn_help_fert_rates_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_fert_rates, de_help_fert_rates);
+        }
+
+        private void btn_help_fert_limits_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_fert_limits, de_help_fert_limits);
+        }
+
+        private void btn_help_fert_per_islandsize_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_fert_perislandsize, de_help_fert_perislandsize);
+        }
+
+        private void btn_help_fert_forced_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_fert_forced, de_help_fert_forced);
+        }
+
+        private void btn_help_fert_attraction_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_fert_attraction, de_help_fert_attraction);
+        }
+
+        private void btn_help_res_rates_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_res_rates, de_help_res_rates);
+        }
+
+        private void btn_help_res_limits_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_res_limits, de_help_res_limits);
+        }
+
+        private void btn_help_res_forced_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_res_forced, de_help_res_forced);
+        }
+
+        private void btn_help_res_amount_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_res_amount_limits, de_help_res_amount_limits);
+        }
+
+        private void btn_help_res_attraction_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_res_attraction, de_help_res_attraction);
+        }
+
+        private void btn_help_river_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_rivers, de_help_rivers);
+        }
+
+        private void btn_help_nat_rates_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_natives_rates, de_help_natives_rates);
+        }
+
+        private void btn_help_nat_limits_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_natives_limits, de_help_natives_limits);
+        }
+
+        private void btn_help_nat_attraction_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_natives_attraction, de_help_natives_attraction);
+        }
+
+        private void btn_help_save_all_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_save_quick, de_help_save_quick);
+        }
+
+        private void btn_help_save_template_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_save_template, de_help_save_template);
+        }
+
+        private void btn_help_save_world_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_save_worldsettings, de_help_save_worldsettings);
+        }
+
+        private void btn_help_load_template_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_load_template, de_help_load_template);
+        }
+
+        private void btn_help_load_world_Click(object sender, EventArgs e)
+        {
+            show_help(en_help_load_worldsettings, de_help_load_worldsettings);
+        }
+
+        //gruppe auf- oder zuklappen, gibt den neuen zustand zurück
+        private bool expand_collapse(GroupBox p_box, Button p_button, bool p_collapsed)
+        {
+            if (p_collapsed) //aufklappen: so hoch dass alle controls sichtbar sind
+            {
+                int bottom = 0;
+                foreach (Control c in p_box.Controls)
+                    bottom = Math.Max(bottom, c.Bottom);
+                p_box.Height = bottom + 6;
+                p_button.Text = "-";
+            }
+            else //zuklappen
+            {
+                p_box.Height = 30;
+                p_button.Text = "+";
+            }
+            return !p_collapsed;
+        }
+
+        private void btn_expand_fert_rates_Click(object sender, EventArgs e)
+        {
+            _fert_rates_collapsed = expand_collapse(gB_fert_rates, btn_expand_fert_rates, _fert_rates_collapsed);
+        }
+
+        private void btn_expand_fert_limits_Click(object sender, EventArgs e)
+        {
+            _fert_limits_collapsed = expand_collapse(gB_fert_limits, btn_expand_fert_limits, _fert_limits_collapsed);
+        }
+
+        private void btn_expand_fert_per_islandsize_Click(object sender, EventArgs e)
+        {
+            _fert_perislandsize_collapsed = expand_collapse(gB_fert_per_islandsize, btn_expand_fert_per_islandsize, _fert_perislandsize_collapsed);
+        }
+
+        private void btn_expand_fert_forced_Click(object sender, EventArgs e)
+        {
+            _fert_forced_collapsed = expand_collapse(gB_fert_forced, btn_expand_fert_forced, _fert_forced_collapsed);
+        }
+
+        private void btn_expand_fert_attraction_Click(object sender, EventArgs e)
+        {
+            _fert_attraction_collapsed = expand_collapse(gB_fert_attraction, btn_expand_fert_attraction, _fert_attraction_collapsed);
+        }
+
+        private void btn_expand_res_rates_Click(object sender, EventArgs e)
+        {
+            _res_rates_collapsed = expand_collapse(gB_res_rates, btn_expand_res_rates, _res_rates_collapsed);
+        }
+
+        private void btn_expand_res_limits_Click(object sender, EventArgs e)
+        {
+            _res_limits_collapsed = expand_collapse(gB_res_limits, btn_expand_res_limits, _res_limits_collapsed);
+        }
+
+        private void btn_expand_res_forced_Click(object sender, EventArgs e)
+        {
+            _res_forced_collapsed = expand_collapse(gB_res_forced, btn_expand_res_forced, _res_forced_collapsed);
+        }
+
+        private void btn_expand_res_amount_Click(object sender, EventArgs e)
+        {
+            _res_amount_collapsed = expand_collapse(gB_res_amount, btn_expand_res_amount, _res_amount_collapsed);
+        }
+
+        private void btn_expand_res_attraction_Click(object sender, EventArgs e)
+        {
+            _res_attraction_collapsed = expand_collapse(gB_res_attraction, btn_expand_res_attraction, _res_attraction_collapsed);
+        }
+
+        private void btn_expand_nat_rates_Click(object sender, EventArgs e)
+        {
+            _nat_rates_collapsed = expand_collapse(gB_nat_rates, btn_expand_nat_rates, _nat_rates_collapsed);
+        }
+
+        private void btn_expand_nat_limits_Click(object sender, EventArgs e)
+        {
+            _nat_limits_collapsed = expand_collapse(gB_nat_limits, btn_expand_nat_limits, _nat_limits_collapsed);
+        }
+
+        private void btn_expand_nat_attraction_Click(object sender, EventArgs e)
+        {
+            _nat_attraction_collapsed = expand_collapse(gB_nat_attraction, btn_expand_nat_attraction, _nat_attraction_collapsed);
+        }
+
+        private void btn_expand_adv_saving_Click(object sender, EventArgs e)
+        {
+            _adv_saving_collapsed = expand_collapse(gB_adv_saving, btn_expand_adv_saving, _adv_saving_collapsed);
+        }
+
+        private void btn_expand_river_Click(object sender, EventArgs e)
+        {
+            _river_collapsed = expand_collapse(gB_river, btn_expand_river, _river_collapsed);
+        }
+
+        //die nächste gruppe 10px unter die veränderte gruppe schieben
+        private void gB_fert_rates_SizeChanged(object sender, EventArgs e)
+        {
+            gB_fert_limits.Top = gB_fert_rates.Bottom + 10;
+        }
+
+        private void gB_fert_limits_movebelow(object sender, EventArgs e)
+        {
+            gB_fert_per_islandsize.Top = gB_fert_limits.Bottom + 10;
+        }
+
+        private void gB_fert_per_islandsize_movebelow(object sender, EventArgs e)
+        {
+            gB_fert_forced.Top = gB_fert_per_islandsize.Bottom + 10;
+        }
+
+        private void gB_fert_forced_movebelow(object sender, EventArgs e)
+        {
+            gB_fert_attraction.Top = gB_fert_forced.Bottom + 10;
+        }
+
+        private void gB_res_rates_SizeChanged(object sender, EventArgs e)
+        {
+            gB_res_limits.Top = gB_res_rates.Bottom + 10;
+        }
+
+        private void gB_res_limits_movebelow(object sender, EventArgs e)
+        {
+            gB_res_forced.Top = gB_res_limits.Bottom + 10;
+        }
+
+        private void gB_res_forced_movebelow(object sender, EventArgs e)
+        {
+            gB_res_amount.Top = gB_res_forced.Bottom + 10;
+        }
+
+        private void gB_res_amount_movebelow(object sender, EventArgs e)
+        {
+            gB_res_attraction.Top = gB_res_amount.Bottom + 10;
+        }
+
+        private void gB_nat_rates_SizeChanged(object sender, EventArgs e)
+        {
+            gB_nat_limits.Top = gB_nat_rates.Bottom + 10;
+        }
+
+        private void gB_nat_limits_movebelow(object sender, EventArgs e)
+        {
+            gB_nat_attraction.Top = gB_nat_limits.Bottom + 10;
         }
     }
 }

@@ -13,6 +13,18 @@ namespace Anno_Island_Mover
         private MODE _mode;
         private bool _map_created;
 
+        //die karte mit den platzierten inseln, null bis die erste karte erstellt wird
+        private Map _map;
+        //ausgewählte insel (maus / tastatur / koordinaten) und die zuletzt rechts geklickte insel
+        private Island selected;
+        private Island rightclicked;
+        //letzte mausposition (drag and drop, kontextmenü der karte)
+        private int lastMouseX;
+        private int lastMouseY;
+        private bool _bButton_pressed;
+        private ISLAND_CULTURE _last_added_island_cult;
+        private ISLAND_SIZE _last_added_island_size;
+
         //move speed of islands with keyboard buttons 1-9. 0 for original movement mode.
         private int move_speed = 2;
         object cdata = "";
@@ -34,6 +46,8 @@ namespace Anno_Island_Mover
         bool _nat_limits_collapsed = true;
         bool _nat_attraction_collapsed = true;
         bool _adv_saving_collapsed = true;
+        //the river section starts expanded
+        bool _river_collapsed = false;
 
         //sprache der menüs / der einstellungsseiten (alle anderen texte bleiben immer deutsch da ansonsten die spiele xml files anders heißen)
         LANGUAGE _lang = LANGUAGE.DE;
@@ -321,11 +335,11 @@ namespace Anno_Island_Mover
                     btn_save.Enabled = true;
                 btn_save_template.Enabled = true;
 
-                // DEFAULT is switched to CLASSIC. Any other mode value leaves the map mode
-                // untouched.
+                // The current mode is applied again, so the menu check marks and the Venice
+                // controls match it.
                 switch (this.mode)
                 {
-                    case MODE.DEFAULT: //DEFAULT: erstmal auf Classic stellen
+                    case MODE.CLASSIC: //CLASSIC: erstmal auf Classic stellen
                         switch_map_mode(MODE.CLASSIC);
                         break;
                     case MODE.VENICE: //VENICE
@@ -382,7 +396,7 @@ namespace Anno_Island_Mover
                 lastMouseY = e.Y;
 
                 //im default modus venedig menu punkt disabled
-                if (this.mode == MODE.DEFAULT)
+                if (this.mode == MODE.CLASSIC)
                     cMS_AddVenice.Enabled = false;
                 //im venedig modus enabled
                 else if (this.mode == MODE.VENICE)
@@ -490,7 +504,7 @@ namespace Anno_Island_Mover
                     {
                         cMS_Vulkan.Enabled = true;
                     }
-                    else if (mode == MODE.DEFAULT || rightclicked.culture == ISLAND_CULTURE.SOUTH)
+                    else if (mode == MODE.CLASSIC || rightclicked.culture == ISLAND_CULTURE.SOUTH)
                     {
                         cMS_Vulkan.Enabled = false;
                     }
@@ -793,6 +807,182 @@ namespace Anno_Island_Mover
         private void btn_addVenice_Click(object sender, EventArgs e)
         {
             add_island(ISLAND_SIZE.SMALL, ISLAND_CULTURE.VENICE, 10, 10, false);
+        }
+
+        //map context menu: adds the island at the right-clicked point
+        private void cMS_AddNorthLarge_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.LARGE, ISLAND_CULTURE.NORTH, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddNorthMedium_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.MEDIUM, ISLAND_CULTURE.NORTH, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddNorthSmall_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.SMALL, ISLAND_CULTURE.NORTH, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddSouthLarge_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.LARGE, ISLAND_CULTURE.SOUTH, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddSouthMedium_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.MEDIUM, ISLAND_CULTURE.SOUTH, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddSouthSmall_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.SMALL, ISLAND_CULTURE.SOUTH, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddLord_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.SMALL, ISLAND_CULTURE.LORD, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddVizier_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.SMALL, ISLAND_CULTURE.VISIER, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddCorsair_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.SMALL, ISLAND_CULTURE.CORSAIR, lastMouseX, lastMouseY, false);
+        }
+
+        private void cMS_AddVenice_Click(object sender, EventArgs e)
+        {
+            add_island(ISLAND_SIZE.SMALL, ISLAND_CULTURE.VENICE, lastMouseX, lastMouseY, false);
+        }
+
+        //menu -> map mode -> original
+        private void classicToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            switch_map_mode(MODE.CLASSIC);
+        }
+
+        //menu -> map mode -> Venedig
+        private void veniceToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            switch_map_mode(MODE.VENICE);
+        }
+
+        //Editor Modus setzen, menü haken und venedig controls anpassen
+        private void switch_map_mode(MODE p_mode)
+        {
+            this.mode = p_mode;
+            classicToolStripMenuItem.Checked = (p_mode == MODE.CLASSIC);
+            veniceToolStripMenuItem.Checked = (p_mode == MODE.VENICE);
+            show_hide_venice();
+        }
+
+        //ein klick auf ein inselbild: haken umschalten
+        private void lV_northL_ItemActivate(object sender, EventArgs e)
+        {
+            toggle_activated_items((ListView)sender);
+        }
+
+        private void lV_northM_ItemActivate(object sender, EventArgs e)
+        {
+            toggle_activated_items((ListView)sender);
+        }
+
+        private void lV_northS_ItemActivate(object sender, EventArgs e)
+        {
+            toggle_activated_items((ListView)sender);
+        }
+
+        private void lV_southL_ItemActivate(object sender, EventArgs e)
+        {
+            toggle_activated_items((ListView)sender);
+        }
+
+        private void lV_southM_ItemActivate(object sender, EventArgs e)
+        {
+            toggle_activated_items((ListView)sender);
+        }
+
+        private void lV_southS_ItemActivate(object sender, EventArgs e)
+        {
+            toggle_activated_items((ListView)sender);
+        }
+
+        private void lV_special_ItemActivate(object sender, EventArgs e)
+        {
+            toggle_activated_items((ListView)sender);
+        }
+
+        private void toggle_activated_items(ListView p_list)
+        {
+            foreach (ListViewItem item in p_list.SelectedItems)
+            {
+                item.Checked = !item.Checked;
+            }
+        }
+
+        private void PaintIsland(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void FormIslandMover_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void FormIslandMover_SizeChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void nUD_currIsland_X_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void nUD_currIsland_Y_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cMS_normal_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cMS_main_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cMS_Vulkan_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TonorthLargeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TonorthMediumToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TonorthSmallToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TosouthLargeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TosouthMediumToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TosouthSmallToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cMS_delete_Click(object sender, EventArgs e)
+        {
         }
     }
 }
