@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -7,53 +8,164 @@ namespace Anno_Island_Mover
 {
     public partial class FormIslandMover : System.Windows.Forms.Form
     {
+        //Quicksave: welteinstellungen und dreimal das template so wie sie das spiel braucht
         private void btn_Save_Click(object sender, EventArgs e)
         {
+            string name = "world_" + _map.size.ToString().ToLower() + "_island_" + cB_islandsize.SelectedItem;
+            string folder = Environment.CurrentDirectory + "\\" + name;
+
+            Directory.CreateDirectory(folder + "\\data\\config\\game");
+            Directory.CreateDirectory(folder + "\\data\\levels\\randommaptemplates");
+            save_randomxml(folder + "\\data\\config\\game\\randommapgenerator.xml");
+            for (int i = 1; i <= 3; i++)
+            {
+                save_template(folder + "\\data\\levels\\randommaptemplates\\" + name + "_0" + i + ".tww");
+            }
+
+            tstrplabel_status.Text = "Quicksave gespeichert: " + name;
         }
 
+        //Kartentemplate speichern
         private void btn_save_template_Click(object sender, EventArgs e)
         {
+            if (saveTemplate.ShowDialog() == DialogResult.OK)
+                save_template(saveTemplate.FileName);
         }
 
+        //Kartentemplate laden
         private void btn_load_template_Click(object sender, EventArgs e)
         {
+            if (openTemplate.ShowDialog() == DialogResult.OK)
+                load_template(openTemplate.FileName);
         }
 
+        //inselgröße für quicksave gewählt: speichern möglich sobald es eine karte gibt
         private void cB_islandsize_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (_map != null)
+                btn_save.Enabled = true;
         }
 
+        //Welteinstellungen laden
         private void btn_load_world_Click(object sender, EventArgs e)
         {
+            if (openWorld.ShowDialog() == DialogResult.OK)
+                load_randomxml(openWorld.FileName, mode);
         }
 
+        //Welteinstellungen speichern
         private void btn_save_world_Click(object sender, EventArgs e)
         {
+            if (saveWorld.ShowDialog() == DialogResult.OK)
+                save_randomxml(saveWorld.FileName);
         }
 
+        //aktuelle Welteinstellungen als Standard festlegen, der nächste start lädt sie
         private void btn_worldsettings_as_standard_Click(object sender, EventArgs e)
         {
+            save_randomxml(Environment.CurrentDirectory + "\\working\\standards.xml");
         }
 
+        //xml kommentare entfernen: ein kommentar zwischen zwei einträgen beendet die while (reader.Name == "i") schleifen zu früh
         private string Fix_RD_XML_bullshit(string p_xml)
         {
-            return p_xml;
+            return Regex.Replace(p_xml, "<!--.*?-->", "", RegexOptions.Singleline);
         }
 
+        //alles zurücksetzen was load_randomxml nur setzt und nie löscht: feste fruchtbarkeiten / resourcen auf "none", alle inselhaken weg
         private void reset_combos()
         {
+            reset_combos(this.Controls);
         }
 
+        private void reset_combos(Control.ControlCollection p_controls)
+        {
+            foreach (Control c in p_controls)
+            {
+                if (c is ComboBox && (c.Name.StartsWith("cB_fert_forced_") || c.Name.StartsWith("cB_res_forced_")))
+                    c.Text = "none";
+                else if (c is ListView)
+                {
+                    foreach (ListViewItem item in ((ListView)c).Items)
+                        item.Checked = false;
+                }
+                reset_combos(c.Controls);
+            }
+        }
+
+        //standard einstellungen einlesen
         private void read_cdata()
         {
+            using (StreamReader sr = new StreamReader(Environment.CurrentDirectory + "\\working\\standards.xml"))
+            {
+                cdata = sr.ReadToEnd();
+            }
         }
 
+        /// <summary>
+        /// Writes the map template: map size and real size, then per island its size, culture,
+        /// island_type and X / Y in the map units the coordinate boxes show.
+        /// </summary>
         public void save_template(string p_path)
         {
+            double xfactor = (double)_map.Width / (double)_map.realsize;
+
+            using (XmlTextWriter writer = new XmlTextWriter(p_path, System.Text.Encoding.UTF8))
+            {
+                writer.Formatting = Formatting.Indented;
+                writer.WriteStartDocument();
+                writer.WriteStartElement("MapTemplate");
+                writer.WriteElementString("MapSize", _map.size.ToString());
+                writer.WriteElementString("RealSize", _map.realsize.ToString());
+                for (int i = 0; i < _map.number_of_islands; i++)
+                {
+                    Island island = _map.get_Island(i);
+                    writer.WriteStartElement("Island");
+                    writer.WriteElementString("Size", island.size.ToString());
+                    writer.WriteElementString("Culture", island.culture.ToString());
+                    writer.WriteElementString("Type", island.island_type.ToString());
+                    writer.WriteElementString("X", ((int)((double)island.Left / xfactor)).ToString());
+                    writer.WriteElementString("Y", ((int)((double)island.Top / xfactor)).ToString());
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+                writer.WriteEndDocument();
+            }
+
+            tstrplabel_status.Text = "Kartentemplate gespeichert";
         }
 
+        /// <summary>
+        /// Makes a new map of the template's size and places its islands.
+        /// </summary>
         public void load_template(string p_path)
         {
+            using (XmlTextReader reader = new XmlTextReader(p_path))
+            {
+                reader.WhitespaceHandling = WhitespaceHandling.None;
+
+                reader.ReadToFollowing("MapSize");
+                _map_size = (MAP_SIZE)Enum.Parse(typeof(MAP_SIZE), reader.ReadElementString());
+                _real_map_size = Convert.ToInt32(reader.ReadElementString());
+                map_created = true;
+                create_map();
+
+                // Size, Culture, Type, X and Y follow each other inside every Island element.
+                while (reader.ReadToFollowing("Island"))
+                {
+                    reader.ReadToFollowing("Size");
+                    ISLAND_SIZE size = (ISLAND_SIZE)Enum.Parse(typeof(ISLAND_SIZE), reader.ReadElementString());
+                    ISLAND_CULTURE culture = (ISLAND_CULTURE)Enum.Parse(typeof(ISLAND_CULTURE), reader.ReadElementString());
+                    int type = Convert.ToInt32(reader.ReadElementString());
+                    int x = units_to_pixels(Convert.ToInt32(reader.ReadElementString()));
+                    int y = units_to_pixels(Convert.ToInt32(reader.ReadElementString()));
+
+                    add_island(size, culture, x, y, type == 1);
+                    _map.get_Island(_map.number_of_islands - 1).island_type = type;
+                }
+            }
+
+            tstrplabel_status.Text = "Kartentemplate geladen";
         }
 
         /// <summary>

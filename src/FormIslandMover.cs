@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Resources;
@@ -310,59 +311,67 @@ namespace Anno_Island_Mover
             // changes.
             if (map_created) //Neue Karte wurde erstellt.
             {
-                // The Map control is built once. Later new maps reuse it through clear(), so the
-                // MouseDown handler is attached only once.
-                if (_map == null)//no map yet
-                {
-                    _map = new Map(this._map_size, this._real_map_size, this.p_drawing_area.Height, this.p_drawing_area.Width);
-                    _map.MouseDown += new MouseEventHandler(PressButtonMap);
-                }
-                else //existing map
-                {
-                    _map.clear(); //clear old map
-                    _map.size = this._map_size;
-                    _map.realsize = this._real_map_size;
-                }
-
-                // This runs after the map size is set, so the limit controls match the new size.
-                arrange_limit_controls();
-
-                p_drawing_area.Controls.Add(_map);
-                _map.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Top;
-
-                // Quicksave needs an island size choice. The template save does not.
-                if (this.cB_islandsize.SelectedItem != null)
-                    btn_save.Enabled = true;
-                btn_save_template.Enabled = true;
-
-                // The current mode is applied again, so the menu check marks and the Venice
-                // controls match it.
-                switch (this.mode)
-                {
-                    case MODE.CLASSIC: //CLASSIC: erstmal auf Classic stellen
-                        switch_map_mode(MODE.CLASSIC);
-                        break;
-                    case MODE.VENICE: //VENICE
-                        switch_map_mode(MODE.VENICE);
-                        break;
-                }
-
-                //alle werte zurücksetzen
-                //LORD
-                l_lord.Text = "Lord: nicht platziert";
-                //VISIER
-                l_Visier.Text = "Wesir: nicht platziert";
-                //CORSAIR
-                l_corsair.Text = "Korsar: nicht platziert";
-                //VENICE
-                l_venice.Text = "Venedig: nicht platziert";
-                //number
-                l_number.Text = "platzierte Inseln: " + _map.number_of_islands;
-                //overall size
-                l_size.Text = "Kartengröße: " + _map.size + " (" + _map.realsize + ")";
-                //set status text
-                tstrplabel_status.Text = "neue Karte erstellt";
+                create_map();
             }
+        }
+
+        //neue karte mit _map_size / _real_map_size anlegen (nach dem MapSelector oder beim laden eines templates)
+        private void create_map()
+        {
+            // The Map control is built once. Later new maps reuse it through clear(), so the
+            // MouseDown handler is attached only once.
+            if (_map == null)//no map yet
+            {
+                _map = new Map(this._map_size, this._real_map_size, this.p_drawing_area.Height, this.p_drawing_area.Width);
+                _map.MouseDown += new MouseEventHandler(PressButtonMap);
+            }
+            else //existing map
+            {
+                _map.clear(); //clear old map
+                _map.size = this._map_size;
+                _map.realsize = this._real_map_size;
+            }
+
+            // This runs after the map size is set, so the limit controls match the new size.
+            arrange_limit_controls();
+
+            p_drawing_area.Controls.Add(_map);
+            _map.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Top;
+
+            // Quicksave needs an island size choice. The template save does not.
+            if (this.cB_islandsize.SelectedItem != null)
+                btn_save.Enabled = true;
+            btn_save_template.Enabled = true;
+
+            // The current mode is applied again, so the menu check marks and the Venice
+            // controls match it.
+            switch (this.mode)
+            {
+                case MODE.CLASSIC: //CLASSIC: erstmal auf Classic stellen
+                    switch_map_mode(MODE.CLASSIC);
+                    break;
+                case MODE.VENICE: //VENICE
+                    switch_map_mode(MODE.VENICE);
+                    break;
+            }
+
+            //alle werte zurücksetzen
+            //LORD
+            l_lord.Text = "Lord: nicht platziert";
+            //VISIER
+            l_Visier.Text = "Wesir: nicht platziert";
+            //CORSAIR
+            l_corsair.Text = "Korsar: nicht platziert";
+            //VENICE
+            l_venice.Text = "Venedig: nicht platziert";
+            //counters
+            update_num_labels();
+            //number
+            l_number.Text = "platzierte Inseln: " + _map.number_of_islands;
+            //overall size
+            l_size.Text = "Kartengröße: " + _map.size + " (" + _map.realsize + ")";
+            //set status text
+            tstrplabel_status.Text = "neue Karte erstellt";
         }
 
         //english menu click
@@ -925,64 +934,255 @@ namespace Anno_Island_Mover
             }
         }
 
+        //rahmen um die ausgewählte insel zeichnen
         private void PaintIsland(object sender, PaintEventArgs e)
         {
+            Island temp = (Island)sender;
+            if (temp.selected)
+            {
+                using (Pen pen = new Pen(Color.Red, 3))
+                {
+                    e.Graphics.DrawRectangle(pen, 1, 1, temp.Width - 3, temp.Height - 3);
+                }
+            }
         }
 
+        //tastatur: WASD bewegt die ausgewählte insel, 0-9 ',' '.' stellen move_speed ein
         private void FormIslandMover_KeyDown(object sender, KeyEventArgs e)
         {
+            if (selected == null) //nix wenn nichts ausgewählt ist
+                return;
+
+            //0 = original bewegungsmodus: ein pixel pro tastendruck
+            int step = (move_speed == 0) ? 1 : move_speed;
+
+            switch (e.KeyCode)
+            {
+                case Keys.W:
+                    selected.Top -= step;
+                    break;
+                case Keys.A:
+                    selected.Left -= step;
+                    break;
+                case Keys.S:
+                    selected.Top += step;
+                    break;
+                case Keys.D:
+                    selected.Left += step;
+                    break;
+                case Keys.Oemcomma:
+                    if (move_speed > 0)
+                        move_speed -= 1;
+                    return;
+                case Keys.OemPeriod:
+                    if (move_speed < 9)
+                        move_speed += 1;
+                    return;
+                default:
+                    if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
+                        move_speed = e.KeyCode - Keys.D0;
+                    return;
+            }
+
+            //coords zum pfeil updaten
+            selected.update_ratios(_map.Width);
+            //set coords
+            this.update_nUP_Coords();
         }
 
+        //fenstergröße geändert: karte und inseln mitskalieren
         private void FormIslandMover_SizeChanged(object sender, EventArgs e)
         {
+            if (_map != null)
+            {
+                _map.Width = _map.Height = Math.Min(p_drawing_area.Height, p_drawing_area.Width);
+                for (int i = 0; i < _map.number_of_islands; i++)
+                {
+                    _map.get_Island(i).update_drawsize(_map.Width);
+                }
+            }
         }
 
+        //karteneinheiten in pixel, aufgerundet: so ergibt der in update_nUP_Coords angezeigte wert wieder dieselbe position
+        private int units_to_pixels(int p_units)
+        {
+            return (int)Math.Ceiling((double)p_units * _map.Width / _map.realsize);
+        }
+
+        //X koordinate eingegeben: ausgewählte insel dorthin verschieben
         private void nUD_currIsland_X_ValueChanged(object sender, EventArgs e)
         {
+            // The value shown for the current position leaves the island where it is.
+            if (selected != null && (int)((double)selected.Left / ((double)_map.Width / _map.realsize)) != (int)nUD_currIsland_X.Value)
+            {
+                selected.Left = units_to_pixels((int)nUD_currIsland_X.Value);
+                selected.update_ratios(_map.Width);
+            }
         }
 
+        //Y koordinate eingegeben
         private void nUD_currIsland_Y_ValueChanged(object sender, EventArgs e)
         {
+            if (selected != null && (int)((double)selected.Top / ((double)_map.Width / _map.realsize)) != (int)nUD_currIsland_Y.Value)
+            {
+                selected.Top = units_to_pixels((int)nUD_currIsland_Y.Value);
+                selected.update_ratios(_map.Width);
+            }
         }
 
+        //inselmenü: inseltyp normal
         private void cMS_normal_Click(object sender, EventArgs e)
         {
+            rightclicked.island_type = 0;
+            rightclicked.Invalidate();
         }
 
+        //inselmenü: hauptinsel
         private void cMS_main_Click(object sender, EventArgs e)
         {
+            rightclicked.island_type = 1;
+            rightclicked.Invalidate();
         }
 
+        //inselmenü: vulkaninsel
         private void cMS_Vulkan_Click(object sender, EventArgs e)
         {
+            rightclicked.island_type = 6;
+            rightclicked.Invalidate();
         }
 
+        //inselmenü: insel umwandeln
         private void TonorthLargeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            change_island(ISLAND_CULTURE.NORTH, ISLAND_SIZE.LARGE);
         }
 
         private void TonorthMediumToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            change_island(ISLAND_CULTURE.NORTH, ISLAND_SIZE.MEDIUM);
         }
 
         private void TonorthSmallToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            change_island(ISLAND_CULTURE.NORTH, ISLAND_SIZE.SMALL);
         }
 
         private void TosouthLargeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            change_island(ISLAND_CULTURE.SOUTH, ISLAND_SIZE.LARGE);
         }
 
         private void TosouthMediumToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            change_island(ISLAND_CULTURE.SOUTH, ISLAND_SIZE.MEDIUM);
         }
 
         private void TosouthSmallToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            change_island(ISLAND_CULTURE.SOUTH, ISLAND_SIZE.SMALL);
         }
 
+        //rechts geklickte insel bekommt kultur und größe, sie bleibt wo sie ist und behält ihren typ
+        private void change_island(ISLAND_CULTURE p_culture, ISLAND_SIZE p_size)
+        {
+            count_island(rightclicked.culture, rightclicked.size, -1);
+
+            //farbe und name wie sie der konstruktor der neuen kultur vergibt
+            using (Island look = new Island(p_size, p_culture, _map.size, _map.realsize, 0, 0, _map.Width))
+            {
+                rightclicked.BackColor = look.BackColor;
+                rightclicked.Name = look.Name;
+            }
+            rightclicked.culture = p_culture;
+            rightclicked.size = p_size;
+
+            count_island(p_culture, p_size, 1);
+            update_num_labels();
+            rightclicked.Invalidate();
+            tstrplabel_status.Text = "Insel geändert";
+        }
+
+        //inselmenü: insel löschen, die inseln danach rücken einen platz nach vorne
         private void cMS_delete_Click(object sender, EventArgs e)
         {
+            Island temp = rightclicked;
+
+            switch (temp.culture)
+            {
+                case ISLAND_CULTURE.LORD:
+                    _map.lord = false;
+                    l_lord.Text = "Lord: nicht platziert";
+                    break;
+                case ISLAND_CULTURE.VISIER:
+                    _map.Visier = false;
+                    l_Visier.Text = "Wesir: nicht platziert";
+                    break;
+                case ISLAND_CULTURE.CORSAIR:
+                    _map.corsair = false;
+                    l_corsair.Text = "Korsar: nicht platziert";
+                    break;
+                case ISLAND_CULTURE.VENICE:
+                    _map.venice = false;
+                    l_venice.Text = "Venedig: nicht platziert";
+                    break;
+                default:
+                    count_island(temp.culture, temp.size, -1);
+                    update_num_labels();
+                    break;
+            }
+
+            //slots und IDs nachrücken
+            for (int i = temp.ID; i < _map.number_of_islands - 1; i++)
+            {
+                _map.set_Island(_map.get_Island(i + 1), i);
+                _map.get_Island(i).ID = i;
+            }
+            _map.number_of_islands -= 1;
+            _map.set_Island(null, _map.number_of_islands);
+
+            _map.Controls.Remove(temp);
+            if (selected == temp)
+                selected = null;
+            rightclicked = null;
+            temp.Dispose();
+
+            //set number
+            l_number.Text = "platzierte Inseln: " + _map.number_of_islands;
+            tstrplabel_status.Text = "Insel gelöscht";
+        }
+
+        //zähler der nord- und südinseln ändern
+        private void count_island(ISLAND_CULTURE p_culture, ISLAND_SIZE p_size, int p_change)
+        {
+            if (p_culture == ISLAND_CULTURE.NORTH)
+            {
+                if (p_size == ISLAND_SIZE.LARGE)
+                    _map.num_northL += p_change;
+                else if (p_size == ISLAND_SIZE.MEDIUM)
+                    _map.num_northM += p_change;
+                else if (p_size == ISLAND_SIZE.SMALL)
+                    _map.num_northS += p_change;
+            }
+            else if (p_culture == ISLAND_CULTURE.SOUTH)
+            {
+                if (p_size == ISLAND_SIZE.LARGE)
+                    _map.num_southL += p_change;
+                else if (p_size == ISLAND_SIZE.MEDIUM)
+                    _map.num_southM += p_change;
+                else if (p_size == ISLAND_SIZE.SMALL)
+                    _map.num_southS += p_change;
+            }
+        }
+
+        //labels der inselzähler setzen
+        private void update_num_labels()
+        {
+            l_num_northL.Text = "Norden groß: " + _map.num_northL;
+            l_num_northM.Text = "Norden mittel: " + _map.num_northM;
+            l_num_northS.Text = "Norden klein: " + _map.num_northS;
+            l_num_southL.Text = "Süden groß: " + _map.num_southL;
+            l_num_southM.Text = "Süden mittel: " + _map.num_southM;
+            l_num_southS.Text = "Süden klein: " + _map.num_southS;
         }
     }
 }
