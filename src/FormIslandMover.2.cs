@@ -150,10 +150,11 @@ namespace Anno_Island_Mover
                 map_created = true;
                 create_map();
 
-                // Size, Culture, Type, X and Y follow each other inside every Island element.
-                while (reader.ReadToFollowing("Island"))
+                // After RealSize the reader stands on the first Island; Size, Culture, Type, X and Y
+                // follow each other inside every Island element.
+                while (reader.Name == "Island")
                 {
-                    reader.ReadToFollowing("Size");
+                    reader.ReadStartElement("Island");
                     ISLAND_SIZE size = (ISLAND_SIZE)Enum.Parse(typeof(ISLAND_SIZE), reader.ReadElementString());
                     ISLAND_CULTURE culture = (ISLAND_CULTURE)Enum.Parse(typeof(ISLAND_CULTURE), reader.ReadElementString());
                     int type = Convert.ToInt32(reader.ReadElementString());
@@ -162,6 +163,7 @@ namespace Anno_Island_Mover
 
                     add_island(size, culture, x, y, type == 1);
                     _map.get_Island(_map.number_of_islands - 1).island_type = type;
+                    reader.ReadEndElement();
                 }
             }
 

@@ -12,8 +12,8 @@ namespace Anno_Island_Mover
         private MAP_SIZE _size;
         private int _realsize;
         private int _number_of_islands;
-        // island slots, the index of an island is its ID
-        private Island[] _islands = new Island[100];
+        // island slots, the index of an island is its ID (max = 500, as the info label says)
+        private Island[] _islands = new Island[500];
 
         private bool _lord;
         private bool _Visier;

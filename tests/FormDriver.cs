@@ -22,11 +22,12 @@ namespace MapEditor.Tests
         public readonly string Folder;
         public readonly FormIslandMover Form;
 
-        public FormDriver()
+        /// <summary>Starts the form with p_standards (default: the shipped file) as its working/standards.xml.</summary>
+        public FormDriver(string p_standards = null)
         {
             Folder = Path.Combine(Path.GetTempPath(), "mapeditor-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Folder, "working"));
-            string standards = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "working", "standards.xml");
+            string standards = p_standards ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "working", "standards.xml");
             if (File.Exists(standards))
                 File.Copy(standards, Path.Combine(Folder, "working", "standards.xml"));
             Environment.CurrentDirectory = Folder;
