@@ -2523,9 +2523,748 @@ namespace Anno_Island_Mover
 
         /// <summary>
         /// Writes the current world settings in the order and shape that load_randomxml reads.
+        /// Every section below mirrors one section of the loader, in the same order: elements the
+        /// loader seeks keep the names it seeks (IslandLists, i, k, MultiplayerTemplateList,
+        /// North/South, ResourceAmount, WorldSize, Min/Max, Fertility, ResourceType, v, ...), the
+        /// wrappers around them only carry descriptive names. A file written here and loaded again
+        /// by load_randomxml gives every control the loader sets the same value. An existing file
+        /// at p_path is overwritten.
         /// </summary>
         public void save_randomxml(string p_path)
         {
+            // folders as the loader cuts them: file name at index 26 (data) or 31 (addondata),
+            // region letter, '_', size letter, then always two digits
+            const string data_north = "data/levels/Islands/North/";
+            const string data_south = "data/levels/Islands/South/";
+            const string addon_north = "addondata/levels/Islands/North/";
+            const string addon_south = "addondata/levels/Islands/South/";
+            // leere liste: every list loop starts with a seek for the next i wherever it lies, so
+            // a list without any i would make its loop read the following list and shift all
+            // later lists. A list with no ticked item therefore gets this one placeholder: no
+            // switch case knows it, and in the six runs its region letter X matches no list (the
+            // 00 is only parsed, never used as index), so it ticks nothing. The form is meant to
+            // be used with at least one island of each kind ticked, then no placeholder appears.
+            const string empty_isd = "data/levels/Islands/empty/X_X00.isd";
+
+            // ticked items p_first..p_last of p_list as paths p_prefix + number + ".isd", the
+            // item p_first gets number 01 (the loader maps them back the same way)
+            void add_ticked(System.Collections.Generic.List<string> p_paths, ListView p_list, int p_first, int p_last, string p_prefix)
+            {
+                for (int idx = p_first; idx <= p_last && idx < p_list.Items.Count; idx++)
+                {
+                    if (p_list.Items[idx].Checked)
+                        p_paths.Add(p_prefix + (idx - p_first + 1).ToString("00") + ".isd");
+                }
+            }
+
+            // start islands: lV_special 0-5 and the addon starts of lV_venice_north 5-7 and
+            // lV_venice_south 8-10
+            System.Collections.Generic.List<string> start_islands = new System.Collections.Generic.List<string>();
+            add_ticked(start_islands, lV_special, 0, 2, data_north + "N_Start");
+            add_ticked(start_islands, lV_special, 3, 5, data_south + "S_Start");
+            add_ticked(start_islands, lV_venice_north, 5, 7, addon_north + "N_Start");
+            add_ticked(start_islands, lV_venice_south, 8, 10, addon_south + "S_Start");
+            // corridors: lV_special 6-8 and lV_venice_south 5-7
+            System.Collections.Generic.List<string> corridor_islands = new System.Collections.Generic.List<string>();
+            add_ticked(corridor_islands, lV_special, 6, 8, data_south + "S_Cor");
+            add_ticked(corridor_islands, lV_venice_south, 5, 7, addon_south + "S_Cor");
+            // the six runs: the loader takes list and index from the path, not from the run, so
+            // each run holds one region and size, base islands first, then the addon ones
+            // (addon large 01-04 at index 0-3, addon medium 01 at index 4)
+            System.Collections.Generic.List<string> north_large = new System.Collections.Generic.List<string>();
+            add_ticked(north_large, lV_northL, 0, lV_northL.Items.Count - 1, data_north + "N_L");
+            add_ticked(north_large, lV_venice_north, 0, 3, addon_north + "N_L");
+            System.Collections.Generic.List<string> north_medium = new System.Collections.Generic.List<string>();
+            add_ticked(north_medium, lV_northM, 0, lV_northM.Items.Count - 1, data_north + "N_M");
+            add_ticked(north_medium, lV_venice_north, 4, 4, addon_north + "N_M");
+            System.Collections.Generic.List<string> north_small = new System.Collections.Generic.List<string>();
+            add_ticked(north_small, lV_northS, 0, lV_northS.Items.Count - 1, data_north + "N_S");
+            System.Collections.Generic.List<string> south_large = new System.Collections.Generic.List<string>();
+            add_ticked(south_large, lV_southL, 0, lV_southL.Items.Count - 1, data_south + "S_L");
+            add_ticked(south_large, lV_venice_south, 0, 3, addon_south + "S_L");
+            System.Collections.Generic.List<string> south_medium = new System.Collections.Generic.List<string>();
+            add_ticked(south_medium, lV_southM, 0, lV_southM.Items.Count - 1, data_south + "S_M");
+            add_ticked(south_medium, lV_venice_south, 4, 4, addon_south + "S_M");
+            System.Collections.Generic.List<string> south_small = new System.Collections.Generic.List<string>();
+            add_ticked(south_small, lV_southS, 0, lV_southS.Items.Count - 1, data_south + "S_S");
+            // ven 01-03 at lV_venice_north 8-10, volcano 01-05 at 11-15
+            System.Collections.Generic.List<string> ven_islands = new System.Collections.Generic.List<string>();
+            add_ticked(ven_islands, lV_venice_north, 8, 10, addon_north + "N_Ven");
+            System.Collections.Generic.List<string> volcano_islands = new System.Collections.Generic.List<string>();
+            add_ticked(volcano_islands, lV_venice_north, 11, 15, addon_north + "N_Volcano");
+
+            // names of the wrappers, in the loader's order
+            string[] tiers = { "Low", "Med", "High" };
+            string[] world_sizes = { "Small", "Med", "Large", "Huge" };
+            string[] island_sizes = { "Small", "Med", "Large" };
+            string[] attraction_blocks = { "n_small", "n_med", "n_large", "m_small", "m_med", "m_large" };
+            string[] forced_north_blocks = { "n_n_small", "n_n_med", "n_n_large", "n_m_small", "n_m_med", "n_m_large" };
+            string[] forced_south_blocks = { "s_n_small", "s_n_med", "s_n_large", "s_m_small", "s_m_med", "s_m_large" };
+            string[] fert_goods = { "Dates", "Spices", "Cider", "Hemp", "Wheat", "Herbs", "Grapes", "Bees", "Mud", "Roses", "Coffee", "Indigo", "Silk", "Almonds", "Sugar" };
+            // limits and attractions have the wildcard last
+            string[] fert_goods_wild = { "Dates", "Spices", "Cider", "Hemp", "Wheat", "Herbs", "Grapes", "Bees", "Mud", "Roses", "Coffee", "Indigo", "Silk", "Almonds", "Sugar", "Wild" };
+            string[] res_goods = { "Stone", "Quartz", "Brine", "Coal", "Copper", "Iron", "Gold", "Pearl", "Fur" };
+            // resource limits and attractions have no pearl
+            string[] res_goods_no_pearl = { "Stone", "Quartz", "Brine", "Coal", "Copper", "Iron", "Gold", "Fur" };
+            string[] natives = { "Monastery", "OldTree", "Celtic", "Black", "Academy", "Alchemist", "Assassin", "Caravan", "Pilgrim" };
+            string[] native_limit_blocks = { "small_n", "small_s", "med_n", "med_s", "large_n", "large_s", "huge_n", "huge_s" };
+
+            // the controls, each array in exactly the order the loader reads them
+            // fertility rates: North/South per good
+            NumericUpDown[] fert_rates =
+            {
+                // low
+                nUP_fert_rates_dates_low_north, nUP_fert_rates_dates_low_south,
+                nUP_fert_rates_spice_low_north, nUP_fert_rates_spice_low_south,
+                nUP_fert_rates_cider_low_north, nUP_fert_rates_cider_low_south,
+                nUP_fert_rates_hemp_low_north, nUP_fert_rates_hemp_low_south,
+                nUP_fert_rates_weat_low_north, nUP_fert_rates_weat_low_south,
+                nUP_fert_rates_herbs_low_north, nUP_fert_rates_herbs_low_south,
+                nUP_fert_rates_grape_low_north, nUP_fert_rates_grape_low_south,
+                nUP_fert_rates_bees_low_north, nUP_fert_rates_bees_low_south,
+                nUP_fert_rates_mud_low_north, nUP_fert_rates_mud_low_south,
+                nUP_fert_rates_rose_low_north, nUP_fert_rates_rose_low_south,
+                nUP_fert_rates_coffee_low_north, nUP_fert_rates_coffee_low_south,
+                nUP_fert_rates_indigo_low_north, nUP_fert_rates_indigo_low_south,
+                nUP_fert_rates_silk_low_north, nUP_fert_rates_silk_low_south,
+                nUP_fert_rates_almonds_low_north, nUP_fert_rates_almonds_low_south,
+                nUP_fert_rates_sugar_low_north, nUP_fert_rates_sugar_low_south,
+                // med
+                nUP_fert_rates_dates_med_north, nUP_fert_rates_dates_med_south,
+                nUP_fert_rates_spice_med_north, nUP_fert_rates_spice_med_south,
+                nUP_fert_rates_cider_med_north, nUP_fert_rates_cider_med_south,
+                nUP_fert_rates_hemp_med_north, nUP_fert_rates_hemp_med_south,
+                nUP_fert_rates_weat_med_north, nUP_fert_rates_weat_med_south,
+                nUP_fert_rates_herbs_med_north, nUP_fert_rates_herbs_med_south,
+                nUP_fert_rates_grape_med_north, nUP_fert_rates_grape_med_south,
+                nUP_fert_rates_bees_med_north, nUP_fert_rates_bees_med_south,
+                nUP_fert_rates_mud_med_north, nUP_fert_rates_mud_med_south,
+                nUP_fert_rates_rose_med_north, nUP_fert_rates_rose_med_south,
+                nUP_fert_rates_coffee_med_north, nUP_fert_rates_coffee_med_south,
+                nUP_fert_rates_indigo_med_north, nUP_fert_rates_indigo_med_south,
+                nUP_fert_rates_silk_med_north, nUP_fert_rates_silk_med_south,
+                nUP_fert_rates_almonds_med_north, nUP_fert_rates_almonds_med_south,
+                nUP_fert_rates_sugar_med_north, nUP_fert_rates_sugar_med_south,
+                // high
+                nUP_fert_rates_dates_high_north, nUP_fert_rates_dates_high_south,
+                nUP_fert_rates_spice_high_north, nUP_fert_rates_spice_high_south,
+                nUP_fert_rates_cider_high_north, nUP_fert_rates_cider_high_south,
+                nUP_fert_rates_hemp_high_north, nUP_fert_rates_hemp_high_south,
+                nUP_fert_rates_weat_high_north, nUP_fert_rates_weat_high_south,
+                nUP_fert_rates_herbs_high_north, nUP_fert_rates_herbs_high_south,
+                nUP_fert_rates_grape_high_north, nUP_fert_rates_grape_high_south,
+                nUP_fert_rates_bees_high_north, nUP_fert_rates_bees_high_south,
+                nUP_fert_rates_mud_high_north, nUP_fert_rates_mud_high_south,
+                nUP_fert_rates_rose_high_north, nUP_fert_rates_rose_high_south,
+                nUP_fert_rates_coffee_high_north, nUP_fert_rates_coffee_high_south,
+                nUP_fert_rates_indigo_high_north, nUP_fert_rates_indigo_high_south,
+                nUP_fert_rates_silk_high_north, nUP_fert_rates_silk_high_south,
+                nUP_fert_rates_almonds_high_north, nUP_fert_rates_almonds_high_south,
+                nUP_fert_rates_sugar_high_north, nUP_fert_rates_sugar_high_south
+            };
+            // fertility limits: Min/Max per good
+            NumericUpDown[] fert_limits =
+            {
+                // small
+                nUP_fert_limits_dates_small_min, nUP_fert_limits_dates_small_max,
+                nUP_fert_limits_spices_small_min, nUP_fert_limits_spices_small_max,
+                nUP_fert_limits_cider_small_min, nUP_fert_limits_cider_small_max,
+                nUP_fert_limits_hemp_small_min, nUP_fert_limits_hemp_small_max,
+                nUP_fert_limits_weat_small_min, nUP_fert_limits_weat_small_max,
+                nUP_fert_limits_herbs_small_min, nUP_fert_limits_herbs_small_max,
+                nUP_fert_limits_grape_small_min, nUP_fert_limits_grape_small_max,
+                nUP_fert_limits_bees_small_min, nUP_fert_limits_bees_small_max,
+                nUP_fert_limits_mud_small_min, nUP_fert_limits_mud_small_max,
+                nUP_fert_limits_roses_small_min, nUP_fert_limits_roses_small_max,
+                nUP_fert_limits_coffee_small_min, nUP_fert_limits_coffee_small_max,
+                nUP_fert_limits_indigo_small_min, nUP_fert_limits_indigo_small_max,
+                nUP_fert_limits_silk_small_min, nUP_fert_limits_silk_small_max,
+                nUP_fert_limits_almonds_small_min, nUP_fert_limits_almonds_small_max,
+                nUP_fert_limits_sugar_small_min, nUP_fert_limits_sugar_small_max,
+                nUP_fert_limits_wild_small_min, nUP_fert_limits_wild_small_max,
+                // med
+                nUP_fert_limits_dates_med_min, nUP_fert_limits_dates_med_max,
+                nUP_fert_limits_spices_med_min, nUP_fert_limits_spices_med_max,
+                nUP_fert_limits_cider_med_min, nUP_fert_limits_cider_med_max,
+                nUP_fert_limits_hemp_med_min, nUP_fert_limits_hemp_med_max,
+                nUP_fert_limits_weat_med_min, nUP_fert_limits_weat_med_max,
+                nUP_fert_limits_herbs_med_min, nUP_fert_limits_herbs_med_max,
+                nUP_fert_limits_grape_med_min, nUP_fert_limits_grape_med_max,
+                nUP_fert_limits_bees_med_min, nUP_fert_limits_bees_med_max,
+                nUP_fert_limits_mud_med_min, nUP_fert_limits_mud_med_max,
+                nUP_fert_limits_roses_med_min, nUP_fert_limits_roses_med_max,
+                nUP_fert_limits_coffee_med_min, nUP_fert_limits_coffee_med_max,
+                nUP_fert_limits_indigo_med_min, nUP_fert_limits_indigo_med_max,
+                nUP_fert_limits_silk_med_min, nUP_fert_limits_silk_med_max,
+                nUP_fert_limits_almonds_med_min, nUP_fert_limits_almonds_med_max,
+                nUP_fert_limits_sugar_med_min, nUP_fert_limits_sugar_med_max,
+                nUP_fert_limits_wild_med_min, nUP_fert_limits_wild_med_max,
+                // large
+                nUP_fert_limits_dates_large_min, nUP_fert_limits_dates_large_max,
+                nUP_fert_limits_spices_large_min, nUP_fert_limits_spices_large_max,
+                nUP_fert_limits_cider_large_min, nUP_fert_limits_cider_large_max,
+                nUP_fert_limits_hemp_large_min, nUP_fert_limits_hemp_large_max,
+                nUP_fert_limits_weat_large_min, nUP_fert_limits_weat_large_max,
+                nUP_fert_limits_herbs_large_min, nUP_fert_limits_herbs_large_max,
+                nUP_fert_limits_grape_large_min, nUP_fert_limits_grape_large_max,
+                nUP_fert_limits_bees_large_min, nUP_fert_limits_bees_large_max,
+                nUP_fert_limits_mud_large_min, nUP_fert_limits_mud_large_max,
+                nUP_fert_limits_roses_large_min, nUP_fert_limits_roses_large_max,
+                nUP_fert_limits_coffee_large_min, nUP_fert_limits_coffee_large_max,
+                nUP_fert_limits_indigo_large_min, nUP_fert_limits_indigo_large_max,
+                nUP_fert_limits_silk_large_min, nUP_fert_limits_silk_large_max,
+                nUP_fert_limits_almonds_large_min, nUP_fert_limits_almonds_large_max,
+                nUP_fert_limits_sugar_large_min, nUP_fert_limits_sugar_large_max,
+                nUP_fert_limits_wild_large_min, nUP_fert_limits_wild_large_max,
+                // huge
+                nUP_fert_limits_dates_huge_min, nUP_fert_limits_dates_huge_max,
+                nUP_fert_limits_spices_huge_min, nUP_fert_limits_spices_huge_max,
+                nUP_fert_limits_cider_huge_min, nUP_fert_limits_cider_huge_max,
+                nUP_fert_limits_hemp_huge_min, nUP_fert_limits_hemp_huge_max,
+                nUP_fert_limits_weat_huge_min, nUP_fert_limits_weat_huge_max,
+                nUP_fert_limits_herbs_huge_min, nUP_fert_limits_herbs_huge_max,
+                nUP_fert_limits_grape_huge_min, nUP_fert_limits_grape_huge_max,
+                nUP_fert_limits_bees_huge_min, nUP_fert_limits_bees_huge_max,
+                nUP_fert_limits_mud_huge_min, nUP_fert_limits_mud_huge_max,
+                nUP_fert_limits_roses_huge_min, nUP_fert_limits_roses_huge_max,
+                nUP_fert_limits_coffee_huge_min, nUP_fert_limits_coffee_huge_max,
+                nUP_fert_limits_indigo_huge_min, nUP_fert_limits_indigo_huge_max,
+                nUP_fert_limits_silk_huge_min, nUP_fert_limits_silk_huge_max,
+                nUP_fert_limits_almonds_huge_min, nUP_fert_limits_almonds_huge_max,
+                nUP_fert_limits_sugar_huge_min, nUP_fert_limits_sugar_huge_max,
+                nUP_fert_limits_wild_huge_min, nUP_fert_limits_wild_huge_max
+            };
+            // fertility attractions
+            NumericUpDown[] fert_attractions =
+            {
+                // n_small
+                nUP_fert_attract_dates_n_small, nUP_fert_attract_spices_n_small, nUP_fert_attract_cider_n_small, nUP_fert_attract_hemp_n_small,
+                nUP_fert_attract_weat_n_small, nUP_fert_attract_herbs_n_small, nUP_fert_attract_grapes_n_small, nUP_fert_attract_bees_n_small,
+                nUP_fert_attract_mud_n_small, nUP_fert_attract_roses_n_small, nUP_fert_attract_coffee_n_small, nUP_fert_attract_indigo_n_small,
+                nUP_fert_attract_silk_n_small, nUP_fert_attract_almonds_n_small, nUP_fert_attract_sugar_n_small, nUP_fert_attract_wild_n_small,
+                // n_med
+                nUP_fert_attract_dates_n_med, nUP_fert_attract_spices_n_med, nUP_fert_attract_cider_n_med, nUP_fert_attract_hemp_n_med,
+                nUP_fert_attract_weat_n_med, nUP_fert_attract_herbs_n_med, nUP_fert_attract_grapes_n_med, nUP_fert_attract_bees_n_med,
+                nUP_fert_attract_mud_n_med, nUP_fert_attract_roses_n_med, nUP_fert_attract_coffee_n_med, nUP_fert_attract_indigo_n_med,
+                nUP_fert_attract_silk_n_med, nUP_fert_attract_almonds_n_med, nUP_fert_attract_sugar_n_med, nUP_fert_attract_wild_n_med,
+                // n_large
+                nUP_fert_attract_dates_n_large, nUP_fert_attract_spices_n_large, nUP_fert_attract_cider_n_large, nUP_fert_attract_hemp_n_large,
+                nUP_fert_attract_weat_n_large, nUP_fert_attract_herbs_n_large, nUP_fert_attract_grapes_n_large, nUP_fert_attract_bees_n_large,
+                nUP_fert_attract_mud_n_large, nUP_fert_attract_roses_n_large, nUP_fert_attract_coffee_n_large, nUP_fert_attract_indigo_n_large,
+                nUP_fert_attract_silk_n_large, nUP_fert_attract_almonds_n_large, nUP_fert_attract_sugar_n_large, nUP_fert_attract_wild_n_large,
+                // m_small
+                nUP_fert_attract_dates_m_small, nUP_fert_attract_spices_m_small, nUP_fert_attract_cider_m_small, nUP_fert_attract_hemp_m_small,
+                nUP_fert_attract_weat_m_small, nUP_fert_attract_herbs_m_small, nUP_fert_attract_grapes_m_small, nUP_fert_attract_bees_m_small,
+                nUP_fert_attract_mud_m_small, nUP_fert_attract_roses_m_small, nUP_fert_attract_coffee_m_small, nUP_fert_attract_indigo_m_small,
+                nUP_fert_attract_silk_m_small, nUP_fert_attract_almonds_m_small, nUP_fert_attract_sugar_m_small, nUP_fert_attract_wild_m_small,
+                // m_med
+                nUP_fert_attract_dates_m_med, nUP_fert_attract_spices_m_med, nUP_fert_attract_cider_m_med, nUP_fert_attract_hemp_m_med,
+                nUP_fert_attract_weat_m_med, nUP_fert_attract_herbs_m_med, nUP_fert_attract_grapes_m_med, nUP_fert_attract_bees_m_med,
+                nUP_fert_attract_mud_m_med, nUP_fert_attract_roses_m_med, nUP_fert_attract_coffee_m_med, nUP_fert_attract_indigo_m_med,
+                nUP_fert_attract_silk_m_med, nUP_fert_attract_almonds_m_med, nUP_fert_attract_sugar_m_med, nUP_fert_attract_wild_m_med,
+                // m_large
+                nUP_fert_attract_dates_m_large, nUP_fert_attract_spices_m_large, nUP_fert_attract_cider_m_large, nUP_fert_attract_hemp_m_large,
+                nUP_fert_attract_weat_m_large, nUP_fert_attract_herbs_m_large, nUP_fert_attract_grapes_m_large, nUP_fert_attract_bees_m_large,
+                nUP_fert_attract_mud_m_large, nUP_fert_attract_roses_m_large, nUP_fert_attract_coffee_m_large, nUP_fert_attract_indigo_m_large,
+                nUP_fert_attract_silk_m_large, nUP_fert_attract_almonds_m_large, nUP_fert_attract_sugar_m_large, nUP_fert_attract_wild_m_large
+            };
+            // fertilities per island size: small, med, large per level
+            NumericUpDown[] fert_per_size =
+            {
+                // low
+                nUP_fert_persize_small_low, nUP_fert_persize_med_low, nUP_fert_persize_large_low,
+                // med
+                nUP_fert_persize_small_med, nUP_fert_persize_med_med, nUP_fert_persize_large_med,
+                // high
+                nUP_fert_persize_small_high, nUP_fert_persize_med_high, nUP_fert_persize_large_high
+            };
+            // forced fertilities, four picks per block
+            ComboBox[] fert_forced =
+            {
+                // n_n_small
+                cB_fert_forced_n_n_small_1, cB_fert_forced_n_n_small_2, cB_fert_forced_n_n_small_3, cB_fert_forced_n_n_small_4,
+                // n_n_med
+                cB_fert_forced_n_n_med_1, cB_fert_forced_n_n_med_2, cB_fert_forced_n_n_med_3, cB_fert_forced_n_n_med_4,
+                // n_n_large
+                cB_fert_forced_n_n_large_1, cB_fert_forced_n_n_large_2, cB_fert_forced_n_n_large_3, cB_fert_forced_n_n_large_4,
+                // n_m_small
+                cB_fert_forced_n_m_small_1, cB_fert_forced_n_m_small_2, cB_fert_forced_n_m_small_3, cB_fert_forced_n_m_small_4,
+                // n_m_med
+                cB_fert_forced_n_m_med_1, cB_fert_forced_n_m_med_2, cB_fert_forced_n_m_med_3, cB_fert_forced_n_m_med_4,
+                // n_m_large
+                cB_fert_forced_n_m_large_1, cB_fert_forced_n_m_large_2, cB_fert_forced_n_m_large_3, cB_fert_forced_n_m_large_4,
+                // s_n_small
+                cB_fert_forced_s_n_small_1, cB_fert_forced_s_n_small_2, cB_fert_forced_s_n_small_3, cB_fert_forced_s_n_small_4,
+                // s_n_med
+                cB_fert_forced_s_n_med_1, cB_fert_forced_s_n_med_2, cB_fert_forced_s_n_med_3, cB_fert_forced_s_n_med_4,
+                // s_n_large
+                cB_fert_forced_s_n_large_1, cB_fert_forced_s_n_large_2, cB_fert_forced_s_n_large_3, cB_fert_forced_s_n_large_4,
+                // s_m_small
+                cB_fert_forced_s_m_small_1, cB_fert_forced_s_m_small_2, cB_fert_forced_s_m_small_3, cB_fert_forced_s_m_small_4,
+                // s_m_med
+                cB_fert_forced_s_m_med_1, cB_fert_forced_s_m_med_2, cB_fert_forced_s_m_med_3, cB_fert_forced_s_m_med_4,
+                // s_m_large
+                cB_fert_forced_s_m_large_1, cB_fert_forced_s_m_large_2, cB_fert_forced_s_m_large_3, cB_fert_forced_s_m_large_4
+            };
+            // resource rates: North/South per resource
+            NumericUpDown[] res_rates =
+            {
+                // low
+                nUP_res_rates_stone_low_north, nUP_res_rates_stone_low_south,
+                nUP_res_rates_quartz_low_north, nUP_res_rates_quartz_low_south,
+                nUP_res_rates_brine_low_north, nUP_res_rates_brine_low_south,
+                nUP_res_rates_coal_low_north, nUP_res_rates_coal_low_south,
+                nUP_res_rates_copper_low_north, nUP_res_rates_copper_low_south,
+                nUP_res_rates_iron_low_north, nUP_res_rates_iron_low_south,
+                nUP_res_rates_gold_low_north, nUP_res_rates_gold_low_south,
+                nUP_res_rates_pearl_low_north, nUP_res_rates_pearl_low_south,
+                nUP_res_rates_fur_low_north, nUP_res_rates_fur_low_south,
+                // med
+                nUP_res_rates_stone_med_north, nUP_res_rates_stone_med_south,
+                nUP_res_rates_quartz_med_north, nUP_res_rates_quartz_med_south,
+                nUP_res_rates_brine_med_north, nUP_res_rates_brine_med_south,
+                nUP_res_rates_coal_med_north, nUP_res_rates_coal_med_south,
+                nUP_res_rates_copper_med_north, nUP_res_rates_copper_med_south,
+                nUP_res_rates_iron_med_north, nUP_res_rates_iron_med_south,
+                nUP_res_rates_gold_med_north, nUP_res_rates_gold_med_south,
+                nUP_res_rates_pearl_med_north, nUP_res_rates_pearl_med_south,
+                nUP_res_rates_fur_med_north, nUP_res_rates_fur_med_south,
+                // high
+                nUP_res_rates_stone_high_north, nUP_res_rates_stone_high_south,
+                nUP_res_rates_quartz_high_north, nUP_res_rates_quartz_high_south,
+                nUP_res_rates_brine_high_north, nUP_res_rates_brine_high_south,
+                nUP_res_rates_coal_high_north, nUP_res_rates_coal_high_south,
+                nUP_res_rates_copper_high_north, nUP_res_rates_copper_high_south,
+                nUP_res_rates_iron_high_north, nUP_res_rates_iron_high_south,
+                nUP_res_rates_gold_high_north, nUP_res_rates_gold_high_south,
+                nUP_res_rates_pearl_high_north, nUP_res_rates_pearl_high_south,
+                nUP_res_rates_fur_high_north, nUP_res_rates_fur_high_south
+            };
+            // resource limits: Min/Max per resource
+            NumericUpDown[] res_limits =
+            {
+                // small
+                nUP_res_limits_stone_small_min, nUP_res_limits_stone_small_max,
+                nUP_res_limits_quartz_small_min, nUP_res_limits_quartz_small_max,
+                nUP_res_limits_brine_small_min, nUP_res_limits_brine_small_max,
+                nUP_res_limits_coal_small_min, nUP_res_limits_coal_small_max,
+                nUP_res_limits_copper_small_min, nUP_res_limits_copper_small_max,
+                nUP_res_limits_iron_small_min, nUP_res_limits_iron_small_max,
+                nUP_res_limits_gold_small_min, nUP_res_limits_gold_small_max,
+                nUP_res_limits_fur_small_min, nUP_res_limits_fur_small_max,
+                // med
+                nUP_res_limits_stone_med_min, nUP_res_limits_stone_med_max,
+                nUP_res_limits_quartz_med_min, nUP_res_limits_quartz_med_max,
+                nUP_res_limits_brine_med_min, nUP_res_limits_brine_med_max,
+                nUP_res_limits_coal_med_min, nUP_res_limits_coal_med_max,
+                nUP_res_limits_copper_med_min, nUP_res_limits_copper_med_max,
+                nUP_res_limits_iron_med_min, nUP_res_limits_iron_med_max,
+                nUP_res_limits_gold_med_min, nUP_res_limits_gold_med_max,
+                nUP_res_limits_fur_med_min, nUP_res_limits_fur_med_max,
+                // large
+                nUP_res_limits_stone_large_min, nUP_res_limits_stone_large_max,
+                nUP_res_limits_quartz_large_min, nUP_res_limits_quartz_large_max,
+                nUP_res_limits_brine_large_min, nUP_res_limits_brine_large_max,
+                nUP_res_limits_coal_large_min, nUP_res_limits_coal_large_max,
+                nUP_res_limits_copper_large_min, nUP_res_limits_copper_large_max,
+                nUP_res_limits_iron_large_min, nUP_res_limits_iron_large_max,
+                nUP_res_limits_gold_large_min, nUP_res_limits_gold_large_max,
+                nUP_res_limits_fur_large_min, nUP_res_limits_fur_large_max,
+                // huge
+                nUP_res_limits_stone_huge_min, nUP_res_limits_stone_huge_max,
+                nUP_res_limits_quartz_huge_min, nUP_res_limits_quartz_huge_max,
+                nUP_res_limits_brine_huge_min, nUP_res_limits_brine_huge_max,
+                nUP_res_limits_coal_huge_min, nUP_res_limits_coal_huge_max,
+                nUP_res_limits_copper_huge_min, nUP_res_limits_copper_huge_max,
+                nUP_res_limits_iron_huge_min, nUP_res_limits_iron_huge_max,
+                nUP_res_limits_gold_huge_min, nUP_res_limits_gold_huge_max,
+                nUP_res_limits_fur_huge_min, nUP_res_limits_fur_huge_max
+            };
+            // resource attractions
+            NumericUpDown[] res_attractions =
+            {
+                // n_small
+                nUP_res_attract_stone_n_small, nUP_res_attract_quartz_n_small, nUP_res_attract_brine_n_small, nUP_res_attract_coal_n_small,
+                nUP_res_attract_copper_n_small, nUP_res_attract_iron_n_small, nUP_res_attract_gold_n_small, nUP_res_attract_fur_n_small,
+                // n_med
+                nUP_res_attract_stone_n_med, nUP_res_attract_quartz_n_med, nUP_res_attract_brine_n_med, nUP_res_attract_coal_n_med,
+                nUP_res_attract_copper_n_med, nUP_res_attract_iron_n_med, nUP_res_attract_gold_n_med, nUP_res_attract_fur_n_med,
+                // n_large
+                nUP_res_attract_stone_n_large, nUP_res_attract_quartz_n_large, nUP_res_attract_brine_n_large, nUP_res_attract_coal_n_large,
+                nUP_res_attract_copper_n_large, nUP_res_attract_iron_n_large, nUP_res_attract_gold_n_large, nUP_res_attract_fur_n_large,
+                // m_small
+                nUP_res_attract_stone_m_small, nUP_res_attract_quartz_m_small, nUP_res_attract_brine_m_small, nUP_res_attract_coal_m_small,
+                nUP_res_attract_copper_m_small, nUP_res_attract_iron_m_small, nUP_res_attract_gold_m_small, nUP_res_attract_fur_m_small,
+                // m_med
+                nUP_res_attract_stone_m_med, nUP_res_attract_quartz_m_med, nUP_res_attract_brine_m_med, nUP_res_attract_coal_m_med,
+                nUP_res_attract_copper_m_med, nUP_res_attract_iron_m_med, nUP_res_attract_gold_m_med, nUP_res_attract_fur_m_med,
+                // m_large
+                nUP_res_attract_stone_m_large, nUP_res_attract_quartz_m_large, nUP_res_attract_brine_m_large, nUP_res_attract_coal_m_large,
+                nUP_res_attract_copper_m_large, nUP_res_attract_iron_m_large, nUP_res_attract_gold_m_large, nUP_res_attract_fur_m_large
+            };
+            // resource amount limits: Min/Max per resource
+            NumericUpDown[] res_amounts =
+            {
+                // low
+                nUD_res_amount_stone_low_min, nUD_res_amount_stone_low_max,
+                nUD_res_amount_quartz_low_min, nUD_res_amount_quartz_low_max,
+                nUD_res_amount_brine_low_min, nUD_res_amount_brine_low_max,
+                nUD_res_amount_coal_low_min, nUD_res_amount_coal_low_max,
+                nUD_res_amount_copper_low_min, nUD_res_amount_copper_low_max,
+                nUD_res_amount_iron_low_min, nUD_res_amount_iron_low_max,
+                nUD_res_amount_gold_low_min, nUD_res_amount_gold_low_max,
+                nUD_res_amount_pearl_low_min, nUD_res_amount_pearl_low_max,
+                nUD_res_amount_fur_low_min, nUD_res_amount_fur_low_max,
+                // med
+                nUD_res_amount_stone_med_min, nUD_res_amount_stone_med_max,
+                nUD_res_amount_quartz_med_min, nUD_res_amount_quartz_med_max,
+                nUD_res_amount_brine_med_min, nUD_res_amount_brine_med_max,
+                nUD_res_amount_coal_med_min, nUD_res_amount_coal_med_max,
+                nUD_res_amount_copper_med_min, nUD_res_amount_copper_med_max,
+                nUD_res_amount_iron_med_min, nUD_res_amount_iron_med_max,
+                nUD_res_amount_gold_med_min, nUD_res_amount_gold_med_max,
+                nUD_res_amount_pearl_med_min, nUD_res_amount_pearl_med_max,
+                nUD_res_amount_fur_med_min, nUD_res_amount_fur_med_max,
+                // high
+                nUD_res_amount_stone_high_min, nUD_res_amount_stone_high_max,
+                nUD_res_amount_quartz_high_min, nUD_res_amount_quartz_high_max,
+                nUD_res_amount_brine_high_min, nUD_res_amount_brine_high_max,
+                nUD_res_amount_coal_high_min, nUD_res_amount_coal_high_max,
+                nUD_res_amount_copper_high_min, nUD_res_amount_copper_high_max,
+                nUD_res_amount_iron_high_min, nUD_res_amount_iron_high_max,
+                nUD_res_amount_gold_high_min, nUD_res_amount_gold_high_max,
+                nUD_res_amount_pearl_high_min, nUD_res_amount_pearl_high_max,
+                nUD_res_amount_fur_high_min, nUD_res_amount_fur_high_max
+            };
+            // forced resources, five picks per north block
+            ComboBox[] res_forced_north =
+            {
+                // n_n_small
+                cB_res_forced_n_n_small_1, cB_res_forced_n_n_small_2, cB_res_forced_n_n_small_3, cB_res_forced_n_n_small_4, cB_res_forced_n_n_small_5,
+                // n_n_med
+                cB_res_forced_n_n_med_1, cB_res_forced_n_n_med_2, cB_res_forced_n_n_med_3, cB_res_forced_n_n_med_4, cB_res_forced_n_n_med_5,
+                // n_n_large
+                cB_res_forced_n_n_large_1, cB_res_forced_n_n_large_2, cB_res_forced_n_n_large_3, cB_res_forced_n_n_large_4, cB_res_forced_n_n_large_5,
+                // n_m_small
+                cB_res_forced_n_m_small_1, cB_res_forced_n_m_small_2, cB_res_forced_n_m_small_3, cB_res_forced_n_m_small_4, cB_res_forced_n_m_small_5,
+                // n_m_med
+                cB_res_forced_n_m_med_1, cB_res_forced_n_m_med_2, cB_res_forced_n_m_med_3, cB_res_forced_n_m_med_4, cB_res_forced_n_m_med_5,
+                // n_m_large
+                cB_res_forced_n_m_large_1, cB_res_forced_n_m_large_2, cB_res_forced_n_m_large_3, cB_res_forced_n_m_large_4, cB_res_forced_n_m_large_5
+            };
+            // and seven per south block
+            ComboBox[] res_forced_south =
+            {
+                // s_n_small
+                cB_res_forced_s_n_small_1, cB_res_forced_s_n_small_2, cB_res_forced_s_n_small_3, cB_res_forced_s_n_small_4,
+                cB_res_forced_s_n_small_5, cB_res_forced_s_n_small_6, cB_res_forced_s_n_small_7,
+                // s_n_med
+                cB_res_forced_s_n_med_1, cB_res_forced_s_n_med_2, cB_res_forced_s_n_med_3, cB_res_forced_s_n_med_4,
+                cB_res_forced_s_n_med_5, cB_res_forced_s_n_med_6, cB_res_forced_s_n_med_7,
+                // s_n_large
+                cB_res_forced_s_n_large_1, cB_res_forced_s_n_large_2, cB_res_forced_s_n_large_3, cB_res_forced_s_n_large_4,
+                cB_res_forced_s_n_large_5, cB_res_forced_s_n_large_6, cB_res_forced_s_n_large_7,
+                // s_m_small
+                cB_res_forced_s_m_small_1, cB_res_forced_s_m_small_2, cB_res_forced_s_m_small_3, cB_res_forced_s_m_small_4,
+                cB_res_forced_s_m_small_5, cB_res_forced_s_m_small_6, cB_res_forced_s_m_small_7,
+                // s_m_med
+                cB_res_forced_s_m_med_1, cB_res_forced_s_m_med_2, cB_res_forced_s_m_med_3, cB_res_forced_s_m_med_4,
+                cB_res_forced_s_m_med_5, cB_res_forced_s_m_med_6, cB_res_forced_s_m_med_7,
+                // s_m_large
+                cB_res_forced_s_m_large_1, cB_res_forced_s_m_large_2, cB_res_forced_s_m_large_3, cB_res_forced_s_m_large_4,
+                cB_res_forced_s_m_large_5, cB_res_forced_s_m_large_6, cB_res_forced_s_m_large_7
+            };
+            // native rates: North/South per native
+            NumericUpDown[] native_rates =
+            {
+                nUP_neutral_rates_mon_north, nUP_neutral_rates_mon_south,
+                nUP_neutral_rates_oldtree_north, nUP_neutral_rates_oldtree_south,
+                nUP_neutral_rates_celtic_north, nUP_neutral_rates_celtic_south,
+                nUP_neutral_rates_black_north, nUP_neutral_rates_black_south,
+                nUP_neutral_rates_acad_north, nUP_neutral_rates_acad_south,
+                nUP_neutral_rates_alch_north, nUP_neutral_rates_alch_south,
+                nUP_neutral_rates_assassin_north, nUP_neutral_rates_assassin_south,
+                nUP_neutral_rates_cara_north, nUP_neutral_rates_cara_south,
+                nUP_neutral_rates_pilg_north, nUP_neutral_rates_pilg_south
+            };
+            // native limits: Min/Max, north before south per size
+            NumericUpDown[] native_limits =
+            {
+                nUP_neutral_limits_small_n_min, nUP_neutral_limits_small_n_max,
+                nUP_neutral_limits_small_s_min, nUP_neutral_limits_small_s_max,
+                nUP_neutral_limits_med_n_min, nUP_neutral_limits_med_n_max,
+                nUP_neutral_limits_med_s_min, nUP_neutral_limits_med_s_max,
+                nUP_neutral_limits_large_n_min, nUP_neutral_limits_large_n_max,
+                nUP_neutral_limits_large_s_min, nUP_neutral_limits_large_s_max,
+                nUP_neutral_limits_huge_n_min, nUP_neutral_limits_huge_n_max,
+                nUP_neutral_limits_huge_s_min, nUP_neutral_limits_huge_s_max
+            };
+            // native attractions
+            NumericUpDown[] native_attractions =
+            {
+                // n_small
+                nUP_neutral_attraction_mon_small_n, nUP_neutral_attraction_old_small_n, nUP_neutral_attraction_celtic_small_n,
+                nUP_neutral_attraction_black_small_n, nUP_neutral_attraction_acad_small_n, nUP_neutral_attraction_alch_small_n,
+                nUP_neutral_attraction_assassin_small_n, nUP_neutral_attraction_caravan_small_n, nUP_neutral_attraction_pilg_small_n,
+                // n_med
+                nUP_neutral_attraction_mon_med_n, nUP_neutral_attraction_old_med_n, nUP_neutral_attraction_celtic_med_n,
+                nUP_neutral_attraction_black_med_n, nUP_neutral_attraction_acad_med_n, nUP_neutral_attraction_alch_med_n,
+                nUP_neutral_attraction_assassin_med_n, nUP_neutral_attraction_caravan_med_n, nUP_neutral_attraction_pilg_med_n,
+                // n_large
+                nUP_neutral_attraction_mon_large_n, nUP_neutral_attraction_old_large_n, nUP_neutral_attraction_celtic_large_n,
+                nUP_neutral_attraction_black_large_n, nUP_neutral_attraction_acad_large_n, nUP_neutral_attraction_alch_large_n,
+                nUP_neutral_attraction_assassin_large_n, nUP_neutral_attraction_caravan_large_n, nUP_neutral_attraction_pilg_large_n,
+                // m_small
+                nUP_neutral_attraction_mon_small_m, nUP_neutral_attraction_old_small_m, nUP_neutral_attraction_celtic_small_m,
+                nUP_neutral_attraction_black_small_m, nUP_neutral_attraction_acad_small_m, nUP_neutral_attraction_alch_small_m,
+                nUP_neutral_attraction_assassin_small_m, nUP_neutral_attraction_caravan_small_m, nUP_neutral_attraction_pilg_small_m,
+                // m_med
+                nUP_neutral_attraction_mon_med_m, nUP_neutral_attraction_old_med_m, nUP_neutral_attraction_celtic_med_m,
+                nUP_neutral_attraction_black_med_m, nUP_neutral_attraction_acad_med_m, nUP_neutral_attraction_alch_med_m,
+                nUP_neutral_attraction_assassin_med_m, nUP_neutral_attraction_caravan_med_m, nUP_neutral_attraction_pilg_med_m,
+                // m_large
+                nUP_neutral_attraction_mon_large_m, nUP_neutral_attraction_old_large_m, nUP_neutral_attraction_celtic_large_m,
+                nUP_neutral_attraction_black_large_m, nUP_neutral_attraction_acad_large_m, nUP_neutral_attraction_alch_large_m,
+                nUP_neutral_attraction_assassin_large_m, nUP_neutral_attraction_caravan_large_m, nUP_neutral_attraction_pilg_large_m
+            };
+            // river rates: North/South for low, med, high per world size
+            NumericUpDown[] river_rates =
+            {
+                // small
+                n_UP_river_low_n_small, n_UP_river_low_s_small,
+                n_UP_river_med_n_small, n_UP_river_med_s_small,
+                n_UP_river_high_n_small, n_UP_river_high_s_small,
+                // med
+                n_UP_river_low_n_med, n_UP_river_low_s_med,
+                n_UP_river_med_n_med, n_UP_river_med_s_med,
+                n_UP_river_high_n_med, n_UP_river_high_s_med,
+                // large
+                n_UP_river_low_n_large, n_UP_river_low_s_large,
+                n_UP_river_med_n_large, n_UP_river_med_s_large,
+                n_UP_river_high_n_large, n_UP_river_high_s_large,
+                // huge
+                n_UP_river_low_n_huge, n_UP_river_low_s_huge,
+                n_UP_river_med_n_huge, n_UP_river_med_s_huge,
+                n_UP_river_high_n_huge, n_UP_river_high_s_huge
+            };
+
+            using (XmlTextWriter writer = new XmlTextWriter(p_path, new System.Text.UTF8Encoding(false)))
+            {
+                writer.Formatting = Formatting.Indented;
+
+                // a list of i elements; a list with no ticked item gets the placeholder (see above)
+                void write_island_list(string p_name, System.Collections.Generic.List<string> p_paths)
+                {
+                    writer.WriteStartElement(p_name);
+                    if (p_paths.Count == 0)
+                        writer.WriteElementString("i", empty_isd);
+                    foreach (string path in p_paths)
+                        writer.WriteElementString("i", path);
+                    writer.WriteEndElement();
+                }
+
+                // plain integer, the loader parses it with Convert.ToInt32
+                void write_number(string p_name, NumericUpDown p_control)
+                {
+                    writer.WriteElementString(p_name, Convert.ToInt32(p_control.Value).ToString());
+                }
+
+                // a pair in its own wrapper: the loader reads the second element right after the
+                // first without a seek, and the closing tag behind it keeps the next seek from
+                // stepping over the following pair (ReadToFollowing first moves one node on)
+                void write_pair(string p_wrapper, string p_first, NumericUpDown p_first_control, string p_second, NumericUpDown p_second_control)
+                {
+                    writer.WriteStartElement(p_wrapper);
+                    write_number(p_first, p_first_control);
+                    write_number(p_second, p_second_control);
+                    writer.WriteEndElement();
+                }
+
+                // one v in its own wrapper, for the same reason: a v directly after a read v
+                // would be skipped by the next seek
+                void write_v(string p_wrapper, NumericUpDown p_control)
+                {
+                    writer.WriteStartElement(p_wrapper);
+                    write_number("v", p_control);
+                    writer.WriteEndElement();
+                }
+
+                // blocks of pairs (rates: North/South, limits: Min/Max), one wrapper per block; each
+                // block starts with its label element, the name the loader seeks per block (null:
+                // no label), then one pair per good
+                void write_pair_blocks(string p_section, string p_label, string[] p_blocks, string[] p_goods, string p_first, string p_second, NumericUpDown[] p_controls)
+                {
+                    int n = 0;
+                    writer.WriteStartElement(p_section);
+                    foreach (string block in p_blocks)
+                    {
+                        writer.WriteStartElement(block);
+                        if (p_label != null)
+                            writer.WriteElementString(p_label, block);
+                        foreach (string good in p_goods)
+                        {
+                            write_pair(good, p_first, p_controls[n], p_second, p_controls[n + 1]);
+                            n += 2;
+                        }
+                        writer.WriteEndElement();
+                    }
+                    writer.WriteEndElement();
+                }
+
+                // blocks of single v values, each block starting with its label element
+                void write_v_blocks(string p_section, string p_label, string[] p_blocks, string[] p_goods, NumericUpDown[] p_controls)
+                {
+                    int n = 0;
+                    writer.WriteStartElement(p_section);
+                    foreach (string block in p_blocks)
+                    {
+                        writer.WriteStartElement(block);
+                        writer.WriteElementString(p_label, block);
+                        foreach (string good in p_goods)
+                            write_v(good, p_controls[n++]);
+                        writer.WriteEndElement();
+                    }
+                    writer.WriteEndElement();
+                }
+
+                // forced picks of one block. The loader reads them only when
+                // ReadElementContentAsObject fails on a v with child elements: it then stands on
+                // the first i, reads it and needs an end tag right after each i (ReadEndElement),
+                // and only an i directly after that end tag continues the loop. Hence the stairs:
+                // v holds pick 1, every further pick follows the end tag of the step before
+                // (PickN holds picks 1 to N), and after the last pick the loop stops at the end
+                // tag of the block. Every combo is written, "none" as well; its text is the
+                // selected item, or the combo's text when nothing is selected.
+                void write_picks(string p_block, ComboBox[] p_combos, int p_first, int p_count)
+                {
+                    writer.WriteStartElement(p_block);
+                    for (int step = p_count; step >= 2; step--)
+                        writer.WriteStartElement("Pick" + step.ToString());
+                    writer.WriteStartElement("v");
+                    for (int x = 0; x < p_count; x++)
+                    {
+                        ComboBox combo = p_combos[p_first + x];
+                        writer.WriteElementString("i", combo.SelectedItem != null ? combo.SelectedItem.ToString() : combo.Text);
+                        // closes v after pick 1, then Pick2, Pick3, ...
+                        writer.WriteEndElement();
+                    }
+                    writer.WriteEndElement();
+                }
+
+                writer.WriteStartDocument();
+                writer.WriteStartElement("WorldSettings");
+
+                //island lists
+                writer.WriteStartElement("IslandLists");
+                write_island_list("StartIslands", start_islands);
+                write_island_list("CorridorIslands", corridor_islands);
+                // the loader seeks an i, then the k after it, then each of the six runs
+                writer.WriteStartElement("RegionIslands");
+                writer.WriteStartElement("i");
+                writer.WriteElementString("k", "NorthAndSouth");
+                writer.WriteStartElement("v");
+                write_island_list("NorthLarge", north_large);
+                write_island_list("NorthMedium", north_medium);
+                write_island_list("NorthSmall", north_small);
+                write_island_list("SouthLarge", south_large);
+                write_island_list("SouthMedium", south_medium);
+                write_island_list("SouthSmall", south_small);
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+                // read only when the load ticks an addon north start (ven_end_add), then as the
+                // next two lists; otherwise the seek for MultiplayerTemplateList passes them. Each
+                // list loop ends on the end tag of its list, which the loader's ReadEndElement takes.
+                write_island_list("VenIslands", ven_islands);
+                write_island_list("VolcanoIslands", volcano_islands);
+                writer.WriteEndElement();
+
+                //fertility
+                // the loader seeks MultiplayerTemplateList, then the low tier by North seeks; med
+                // and high start at the next ResourceAmount (the low label is passed unread)
+                writer.WriteElementString("MultiplayerTemplateList", "");
+                write_pair_blocks("FertilityRates", "ResourceAmount", tiers, fert_goods, "North", "South", fert_rates);
+                write_pair_blocks("FertilityLimits", "WorldSize", world_sizes, fert_goods_wild, "Min", "Max", fert_limits);
+                write_v_blocks("FertilityAttractions", "Fertility", attraction_blocks, fert_goods_wild, fert_attractions);
+
+                // per island size: the loader counts v elements and reads the 4th, 7th, 10th, 14th,
+                // ... So each level starts with one empty v and each size has two empty v before
+                // its value; the empty ones are only counted, never read.
+                int n_persize = 0;
+                writer.WriteStartElement("FertilitiesPerIslandSize");
+                foreach (string tier in tiers)
+                {
+                    writer.WriteStartElement(tier);
+                    writer.WriteElementString("v", "");
+                    foreach (string size in island_sizes)
+                    {
+                        writer.WriteStartElement(size);
+                        writer.WriteElementString("v", "");
+                        writer.WriteElementString("v", "");
+                        write_number("v", fert_per_size[n_persize++]);
+                        writer.WriteEndElement();
+                    }
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+
+                // the twelve blocks are found by counting v after ForcedFertilitiesNorth, so the
+                // south blocks follow without any other v in between
+                writer.WriteStartElement("ForcedFertilitiesNorth");
+                for (int block = 0; block < 6; block++)
+                    write_picks(forced_north_blocks[block], fert_forced, block * 4, 4);
+                writer.WriteEndElement();
+                writer.WriteStartElement("ForcedFertilitiesSouth");
+                for (int block = 0; block < 6; block++)
+                    write_picks(forced_south_blocks[block], fert_forced, 24 + block * 4, 4);
+                writer.WriteEndElement();
+
+                //resources
+                write_pair_blocks("ResourceRates", "ResourceAmount", tiers, res_goods, "North", "South", res_rates);
+                write_pair_blocks("ResourceLimits", "WorldSize", world_sizes, res_goods_no_pearl, "Min", "Max", res_limits);
+                write_v_blocks("ResourceAttractions", "ResourceType", attraction_blocks, res_goods_no_pearl, res_attractions);
+                write_pair_blocks("ResourceAmountLimits", "ResourceType", tiers, res_goods, "Min", "Max", res_amounts);
+
+                writer.WriteStartElement("ForcedResourcesNorth");
+                for (int block = 0; block < 6; block++)
+                    write_picks(forced_north_blocks[block], res_forced_north, block * 5, 5);
+                writer.WriteEndElement();
+                writer.WriteStartElement("ForcedResourcesSouth");
+                for (int block = 0; block < 6; block++)
+                    write_picks(forced_south_blocks[block], res_forced_south, block * 7, 7);
+                writer.WriteEndElement();
+
+                //natives
+                writer.WriteStartElement("NativeRates");
+                for (int x = 0; x < natives.Length; x++)
+                    write_pair(natives[x], "North", native_rates[x * 2], "South", native_rates[x * 2 + 1]);
+                writer.WriteEndElement();
+                writer.WriteStartElement("NativeLimits");
+                for (int x = 0; x < native_limit_blocks.Length; x++)
+                    write_pair(native_limit_blocks[x], "Min", native_limits[x * 2], "Max", native_limits[x * 2 + 1]);
+                writer.WriteEndElement();
+                // the loader passes the first v of each group unread, so each group starts with
+                // an empty v
+                int n_native = 0;
+                writer.WriteStartElement("NativeAttractions");
+                foreach (string block in attraction_blocks)
+                {
+                    writer.WriteStartElement(block);
+                    writer.WriteElementString("v", "");
+                    foreach (string native in natives)
+                        write_v(native, native_attractions[n_native++]);
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+
+                //rivers: low, med, high per world size, no label (only North is sought)
+                write_pair_blocks("RiverRates", null, world_sizes, tiers, "North", "South", river_rates);
+
+                writer.WriteEndElement();
+                writer.WriteEndDocument();
+            }
+
+            tstrplabel_status.Text = "Welteinstellungen gespeichert";
         }
     }
 }
