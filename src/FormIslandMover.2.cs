@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -2662,7 +2663,7 @@ namespace Anno_Island_Mover
 
             // ticked items p_first..p_last of p_list as paths p_prefix + number + ".isd", the
             // item p_first gets number 01 (the loader maps them back the same way)
-            void add_ticked(System.Collections.Generic.List<string> p_paths, ListView p_list, int p_first, int p_last, string p_prefix)
+            void add_ticked(List<string> p_paths, ListView p_list, int p_first, int p_last, string p_prefix)
             {
                 for (int idx = p_first; idx <= p_last && idx < p_list.Items.Count; idx++)
                 {
@@ -2673,38 +2674,38 @@ namespace Anno_Island_Mover
 
             // start islands: lV_special 0-5 and the addon starts of lV_venice_north 5-7 and
             // lV_venice_south 8-10
-            System.Collections.Generic.List<string> start_islands = new System.Collections.Generic.List<string>();
+            List<string> start_islands = new List<string>();
             add_ticked(start_islands, lV_special, 0, 2, data_north + "N_Start");
             add_ticked(start_islands, lV_special, 3, 5, data_south + "S_Start");
             add_ticked(start_islands, lV_venice_north, 5, 7, addon_north + "N_Start");
             add_ticked(start_islands, lV_venice_south, 8, 10, addon_south + "S_Start");
             // corridors: lV_special 6-8 and lV_venice_south 5-7
-            System.Collections.Generic.List<string> corridor_islands = new System.Collections.Generic.List<string>();
+            List<string> corridor_islands = new List<string>();
             add_ticked(corridor_islands, lV_special, 6, 8, data_south + "S_Cor");
             add_ticked(corridor_islands, lV_venice_south, 5, 7, addon_south + "S_Cor");
             // the six runs: the loader takes list and index from the path, not from the run, so
             // each run holds one region and size, base islands first, then the addon ones
             // (addon large 01-04 at index 0-3, addon medium 01 at index 4)
-            System.Collections.Generic.List<string> north_large = new System.Collections.Generic.List<string>();
+            List<string> north_large = new List<string>();
             add_ticked(north_large, lV_northL, 0, lV_northL.Items.Count - 1, data_north + "N_L");
             add_ticked(north_large, lV_venice_north, 0, 3, addon_north + "N_L");
-            System.Collections.Generic.List<string> north_medium = new System.Collections.Generic.List<string>();
+            List<string> north_medium = new List<string>();
             add_ticked(north_medium, lV_northM, 0, lV_northM.Items.Count - 1, data_north + "N_M");
             add_ticked(north_medium, lV_venice_north, 4, 4, addon_north + "N_M");
-            System.Collections.Generic.List<string> north_small = new System.Collections.Generic.List<string>();
+            List<string> north_small = new List<string>();
             add_ticked(north_small, lV_northS, 0, lV_northS.Items.Count - 1, data_north + "N_S");
-            System.Collections.Generic.List<string> south_large = new System.Collections.Generic.List<string>();
+            List<string> south_large = new List<string>();
             add_ticked(south_large, lV_southL, 0, lV_southL.Items.Count - 1, data_south + "S_L");
             add_ticked(south_large, lV_venice_south, 0, 3, addon_south + "S_L");
-            System.Collections.Generic.List<string> south_medium = new System.Collections.Generic.List<string>();
+            List<string> south_medium = new List<string>();
             add_ticked(south_medium, lV_southM, 0, lV_southM.Items.Count - 1, data_south + "S_M");
             add_ticked(south_medium, lV_venice_south, 4, 4, addon_south + "S_M");
-            System.Collections.Generic.List<string> south_small = new System.Collections.Generic.List<string>();
+            List<string> south_small = new List<string>();
             add_ticked(south_small, lV_southS, 0, lV_southS.Items.Count - 1, data_south + "S_S");
             // ven 01-03 at lV_venice_north 8-10, volcano 01-05 at 11-15
-            System.Collections.Generic.List<string> ven_islands = new System.Collections.Generic.List<string>();
+            List<string> ven_islands = new List<string>();
             add_ticked(ven_islands, lV_venice_north, 8, 10, addon_north + "N_Ven");
-            System.Collections.Generic.List<string> volcano_islands = new System.Collections.Generic.List<string>();
+            List<string> volcano_islands = new List<string>();
             add_ticked(volcano_islands, lV_venice_north, 11, 15, addon_north + "N_Volcano");
 
             // names of the wrappers, in the loader's order
@@ -3167,7 +3168,7 @@ namespace Anno_Island_Mover
                 writer.Formatting = Formatting.Indented;
 
                 // a list of i elements; a list with no ticked item gets the placeholder (see above)
-                void write_island_list(string p_name, System.Collections.Generic.List<string> p_paths)
+                void write_island_list(string p_name, List<string> p_paths)
                 {
                     writer.WriteStartElement(p_name);
                     if (p_paths.Count == 0)

@@ -35,14 +35,22 @@ namespace MapEditor.Tests
             return settings;
         }
 
+        static void Nudge(FormDriver d, string p_name)
+        {
+            NumericUpDown number = d.Get<NumericUpDown>(p_name);
+            number.Value = number.Value < number.Maximum ? number.Value + 1 : number.Value - 1;
+        }
+
         // A value on each settings tab changed, and some islands unticked.
         static void ChangeSettings(FormDriver d)
         {
-            d.Get<NumericUpDown>("nUP_fert_rates_dates_low_north").Value += 1;
-            d.Get<NumericUpDown>("nUP_fert_limits_cider_med_max").Value -= 1;
-            d.Get<NumericUpDown>("nUP_res_rates_iron_high_south").Value += 1;
-            d.Get<NumericUpDown>("nUP_neutral_attraction_mon_large_m").Value += 1;
-            d.Get<NumericUpDown>("n_UP_river_med_s_large").Value += 1;
+            Nudge(d, "nUP_fert_rates_dates_low_north");
+            Nudge(d, "nUP_fert_limits_cider_med_max");
+            Nudge(d, "nUP_res_rates_iron_high_south");
+            Nudge(d, "nUP_neutral_attraction_mon_large_m");
+            Nudge(d, "n_UP_river_med_s_large");
+            Nudge(d, "nUD_res_amount_stone_low_max");
+            Nudge(d, "nUP_fert_persize_med_low");
             d.Get<ComboBox>("cB_fert_forced_n_n_small_1").SelectedIndex = 0;
             d.Get<ComboBox>("cB_res_forced_n_n_med_1").SelectedItem = "Coal";
             d.Get<ListView>("lV_northL").Items[3].Checked = false;
