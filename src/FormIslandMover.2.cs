@@ -12,7 +12,7 @@ namespace Anno_Island_Mover
         //Quicksave: welteinstellungen und dreimal das template so wie sie das spiel braucht
         private void btn_Save_Click(object sender, EventArgs e)
         {
-            string name = "world_" + _map.size.ToString().ToLower() + "_island_" + cB_islandsize.SelectedItem;
+            string name = "world_" + _map.size.ToString().ToLower() + "_island_" + cB_islandsize.Text;
             string folder = Environment.CurrentDirectory + "\\" + name;
 
             Directory.CreateDirectory(folder + "\\data\\config\\game");
