@@ -250,9 +250,11 @@ namespace Anno_Island_Mover
             // XmlTextReader reads forward only, and every seek below searches only after the
             // current position. The reads must therefore follow the element order of the file
             // exactly: a block moved, dropped or read twice shifts every later value into the
-            // wrong control. The reader is closed by the Close call near the end, not by a using
-            // block.
+            // wrong control. The finally block near the end closes the reader, also when a read
+            // throws.
             XmlTextReader reader = new XmlTextReader(Environment.CurrentDirectory + "\\working\\temp.xml");
+            try
+            {
 
             // Every 'while (reader.Name == "i")' loop depends on this setting. With whitespace
             // kept, the line break and indentation between two entries would be a node with an
@@ -2616,9 +2618,13 @@ namespace Anno_Island_Mover
             n_UP_river_high_s_huge.Value = Convert.ToInt32(reader.ReadElementString());
 
 
-            // Must come before the delete below. While the reader holds temp.xml open, File.Delete
-            // fails with an IOException, which would be swallowed and leave the file behind.
-            reader.Close();
+            }
+            finally
+            {
+                // Must come before the delete below. While the reader holds temp.xml open, File.Delete
+                // fails with an IOException, which would be swallowed and leave the file behind.
+                reader.Close();
+            }
 
             try
             {
