@@ -586,7 +586,7 @@ namespace Anno_Island_Mover
         {
             for (int i = _map.number_of_islands - 1; i >= 0; i--)
             {
-                if (p_island_to_check != _map.get_Island(i))
+                if (p_island_to_check != _map.get_Island(i) && p_island_to_check.Bounds.IntersectsWith(_map.get_Island(i).Bounds))
                 {
                     _map.get_Island(i).colliding = p_island_to_check.colliding = true;
                 }
