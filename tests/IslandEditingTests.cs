@@ -8,8 +8,8 @@ using Xunit;
 namespace MapEditor.Tests
 {
     /// <summary>
-    /// The jobs of the island editing issue: select and frame, keys, coordinates, the island's
-    /// right-click menu, window resize.
+    /// Island editing: select and frame, keys, coordinates, the island's right-click menu,
+    /// window resize.
     /// </summary>
     public class IslandEditingTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace MapEditor.Tests
 {
     /// <summary>
-    /// The jobs of the template issue: save and load a .tww template, quicksave.
+    /// Map templates: save and load a .tww template, quicksave.
     /// </summary>
     public class TemplateTests
     {

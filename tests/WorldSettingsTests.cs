@@ -9,7 +9,7 @@ using Xunit;
 namespace MapEditor.Tests
 {
     /// <summary>
-    /// The jobs of the world settings issue: save and load, set as standard, commented files.
+    /// World settings: save and load, set as standard, commented files.
     /// </summary>
     public class WorldSettingsTests
     {

@@ -7,9 +7,9 @@ using Xunit;
 namespace MapEditor.Tests
 {
     /// <summary>
-    /// The jobs of the build issue: start, new map, adding islands, map mode, help, sections.
+    /// Start, new map, adding islands, map mode, help, sections.
     /// </summary>
-    public class BuildTests
+    public class MainWindowTests
     {
         [Fact]
         public void Start_fills_every_island_list_and_opens_every_tab()
