@@ -902,7 +902,7 @@ namespace Anno_Island_Mover {
             this.MinimumSize = new System.Drawing.Size(910, 600);
             this.Name = "FormIslandMover";
             this.Text = "Anno 1404 Island Mover v1.0.2c";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FormIslandMover_Load);
             this.SizeChanged += new System.EventHandler(this.FormIslandMover_SizeChanged);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormIslandMover_KeyDown);
             this.mS_file.ResumeLayout(false);

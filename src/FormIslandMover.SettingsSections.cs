@@ -20,37 +20,37 @@ namespace Anno_Island_Mover
                     // Each case enables its own size and disables the other three. Which one runs
                     // first does not matter, because every group is a separate set of controls and
                     // no two calls touch the same control.
-                    unhide_small_limit_controls();
-                    hide_med_limit_controls();
-                    hide_large_limit_controls();
-                    hide_huge_limit_controls();
+                    enable_small_limit_controls();
+                    disable_med_limit_controls();
+                    disable_large_limit_controls();
+                    disable_huge_limit_controls();
                     break;
                 case MAP_SIZE.MEDIUM:
-                    hide_small_limit_controls();
-                    unhide_med_limit_controls();
-                    hide_large_limit_controls();
-                    hide_huge_limit_controls();
+                    disable_small_limit_controls();
+                    enable_med_limit_controls();
+                    disable_large_limit_controls();
+                    disable_huge_limit_controls();
                     break;
                 case MAP_SIZE.LARGE:
-                    hide_small_limit_controls();
-                    hide_med_limit_controls();
-                    unhide_large_limit_controls();
-                    hide_huge_limit_controls();
+                    disable_small_limit_controls();
+                    disable_med_limit_controls();
+                    enable_large_limit_controls();
+                    disable_huge_limit_controls();
                     break;
                 case MAP_SIZE.HUGE:
-                    hide_small_limit_controls();
-                    hide_med_limit_controls();
-                    hide_large_limit_controls();
-                    unhide_huge_limit_controls();
+                    disable_small_limit_controls();
+                    disable_med_limit_controls();
+                    disable_large_limit_controls();
+                    enable_huge_limit_controls();
                     break;
             }
         }
 
         /// <summary>
-        /// Despite the name, this only sets Enabled to false. The small-map controls stay visible
+        /// Only sets Enabled to false. The small-map controls stay visible
         /// and keep their current values, so they can still be read while locked.
         /// </summary>
-        private void hide_small_limit_controls()
+        private void disable_small_limit_controls()
         {
             // Fertility limits come in min/max pairs, one pair per fertility. Nothing here checks
             // that min stays at or below max; this method only switches editing off.
@@ -149,11 +149,11 @@ namespace Anno_Island_Mover
         }
 
         /// <summary>
-        /// Mirrors hide_small_limit_controls for the med controls. A control added to one size
-        /// group has to be added to every hide and unhide method for all sizes, or it stays enabled
+        /// Mirrors disable_small_limit_controls for the med controls. A control added to one size
+        /// group has to be added to every disable and enable method for all sizes, or it stays enabled
         /// or locked when it should not.
         /// </summary>
-        private void hide_med_limit_controls()
+        private void disable_med_limit_controls()
         {
             nUP_fert_limits_cider_med_min.Enabled = false;
             nUP_fert_limits_cider_med_max.Enabled = false;
@@ -244,10 +244,10 @@ namespace Anno_Island_Mover
         }
 
         /// <summary>
-        /// Mirrors hide_small_limit_controls for the large controls, using the same list and order
+        /// Mirrors disable_small_limit_controls for the large controls, using the same list and order
         /// of fertilities, resources, neutral and river inputs.
         /// </summary>
-        private void hide_large_limit_controls()
+        private void disable_large_limit_controls()
         {
             nUP_fert_limits_cider_large_min.Enabled = false;
             nUP_fert_limits_cider_large_max.Enabled = false;
@@ -338,10 +338,10 @@ namespace Anno_Island_Mover
         }
 
         /// <summary>
-        /// Mirrors hide_small_limit_controls for the huge controls. It only sets Enabled to false
+        /// Mirrors disable_small_limit_controls for the huge controls. It only sets Enabled to false
         /// and leaves visibility and values as they were.
         /// </summary>
-        private void hide_huge_limit_controls()
+        private void disable_huge_limit_controls()
         {
             nUP_fert_limits_cider_huge_min.Enabled = false;
             nUP_fert_limits_cider_huge_max.Enabled = false;
@@ -432,11 +432,11 @@ namespace Anno_Island_Mover
         }
 
         /// <summary>
-        /// Exact counterpart of hide_small_limit_controls. Every control that method disables must
+        /// Exact counterpart of disable_small_limit_controls. Every control that method disables must
         /// be enabled here, or part of the small group would stay locked after switching back to a
         /// small map.
         /// </summary>
-        private void unhide_small_limit_controls()
+        private void enable_small_limit_controls()
         {
             nUP_fert_limits_cider_small_min.Enabled = true;
             nUP_fert_limits_cider_small_max.Enabled = true;
@@ -527,10 +527,10 @@ namespace Anno_Island_Mover
         }
 
         /// <summary>
-        /// Counterpart of hide_med_limit_controls, enabling the same set of med controls it
+        /// Counterpart of disable_med_limit_controls, enabling the same set of med controls it
         /// disables.
         /// </summary>
-        private void unhide_med_limit_controls()
+        private void enable_med_limit_controls()
         {
             nUP_fert_limits_cider_med_min.Enabled = true;
             nUP_fert_limits_cider_med_max.Enabled = true;
@@ -621,10 +621,10 @@ namespace Anno_Island_Mover
         }
 
         /// <summary>
-        /// Counterpart of hide_large_limit_controls, enabling the same set of large controls it
+        /// Counterpart of disable_large_limit_controls, enabling the same set of large controls it
         /// disables.
         /// </summary>
-        private void unhide_large_limit_controls()
+        private void enable_large_limit_controls()
         {
             nUP_fert_limits_cider_large_min.Enabled = true;
             nUP_fert_limits_cider_large_max.Enabled = true;
@@ -715,10 +715,10 @@ namespace Anno_Island_Mover
         }
 
         /// <summary>
-        /// Counterpart of hide_huge_limit_controls, enabling the same set of huge controls it
+        /// Counterpart of disable_huge_limit_controls, enabling the same set of huge controls it
         /// disables.
         /// </summary>
-        private void unhide_huge_limit_controls()
+        private void enable_huge_limit_controls()
         {
             nUP_fert_limits_cider_huge_min.Enabled = true;
             nUP_fert_limits_cider_huge_max.Enabled = true;

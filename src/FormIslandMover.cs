@@ -280,7 +280,7 @@ namespace Anno_Island_Mover
         }
 
         //Fenster wird geladen: mittig auf dem Bildschirm positionieren
-        private void Form1_Load(object sender, EventArgs e)
+        private void FormIslandMover_Load(object sender, EventArgs e)
         {
             // For example, a 1920 px wide screen and an 800 px wide form give Left = 960 - 400 =
             // 560. Only the primary screen is used, whatever screen the form opens on.
