@@ -109,7 +109,7 @@ namespace Anno_Island_Mover
         /// </summary>
         public void save_template(string p_path)
         {
-            double xfactor = (double)_map.Width / (double)_map.realsize;
+            double xfactor = (double)_map.Width / _map.realsize;
 
             using (XmlTextWriter writer = new XmlTextWriter(p_path, System.Text.Encoding.UTF8))
             {
@@ -125,8 +125,8 @@ namespace Anno_Island_Mover
                     writer.WriteElementString("Size", island.size.ToString());
                     writer.WriteElementString("Culture", island.culture.ToString());
                     writer.WriteElementString("Type", island.island_type.ToString());
-                    writer.WriteElementString("X", ((int)((double)island.Left / xfactor)).ToString());
-                    writer.WriteElementString("Y", ((int)((double)island.Top / xfactor)).ToString());
+                    writer.WriteElementString("X", ((int)(island.Left / xfactor)).ToString());
+                    writer.WriteElementString("Y", ((int)(island.Top / xfactor)).ToString());
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();

@@ -139,38 +139,32 @@ namespace Anno_Island_Mover
             //north large
             for (int i = 0; i < this.iL_northL.Images.Count; i++)
             {
-                System.Windows.Forms.ListViewItem temp = new System.Windows.Forms.ListViewItem("large " + ((i + 1).ToString()), i);
-                this.lV_northL.Items.Add(temp);
+                this.lV_northL.Items.Add(new System.Windows.Forms.ListViewItem("large " + ((i + 1).ToString()), i));
             }
             //north medium
             for (int i = 0; i < this.iL_northM.Images.Count; i++)
             {
-                System.Windows.Forms.ListViewItem temp = new System.Windows.Forms.ListViewItem("medium " + ((i + 1).ToString()), i);
-                this.lV_northM.Items.Add(temp);
+                this.lV_northM.Items.Add(new System.Windows.Forms.ListViewItem("medium " + ((i + 1).ToString()), i));
             }
             //north small
             for (int i = 0; i < this.iL_northS.Images.Count; i++)
             {
-                System.Windows.Forms.ListViewItem temp = new System.Windows.Forms.ListViewItem("small " + ((i + 1).ToString()), i);
-                this.lV_northS.Items.Add(temp);
+                this.lV_northS.Items.Add(new System.Windows.Forms.ListViewItem("small " + ((i + 1).ToString()), i));
             }
             //south large
             for (int i = 0; i < this.iL_southL.Images.Count; i++)
             {
-                System.Windows.Forms.ListViewItem temp = new System.Windows.Forms.ListViewItem("large " + ((i + 1).ToString()), i);
-                this.lV_southL.Items.Add(temp);
+                this.lV_southL.Items.Add(new System.Windows.Forms.ListViewItem("large " + ((i + 1).ToString()), i));
             }
             //south medium
             for (int i = 0; i < this.iL_southM.Images.Count; i++)
             {
-                System.Windows.Forms.ListViewItem temp = new System.Windows.Forms.ListViewItem("medium " + ((i + 1).ToString()), i);
-                this.lV_southM.Items.Add(temp);
+                this.lV_southM.Items.Add(new System.Windows.Forms.ListViewItem("medium " + ((i + 1).ToString()), i));
             }
             //south small
             for (int i = 0; i < this.iL_southS.Images.Count; i++)
             {
-                System.Windows.Forms.ListViewItem temp = new System.Windows.Forms.ListViewItem("small " + ((i + 1).ToString()), i);
-                this.lV_southS.Items.Add(temp);
+                this.lV_southS.Items.Add(new System.Windows.Forms.ListViewItem("small " + ((i + 1).ToString()), i));
             }
 
             //add the icons to the islandview list of venice 
@@ -202,8 +196,7 @@ namespace Anno_Island_Mover
                     name = "Volcano " + ((i - 10).ToString());
                 }
 
-                System.Windows.Forms.ListViewItem temp = new System.Windows.Forms.ListViewItem(name, i);
-                this.lV_venice_north.Items.Add(temp);
+                this.lV_venice_north.Items.Add(new System.Windows.Forms.ListViewItem(name, i));
             }
             //south
             for (int i = 0; i < this.iL_venice_south.Images.Count; i++)
@@ -228,30 +221,29 @@ namespace Anno_Island_Mover
                     name = "Wesir " + ((i - 7).ToString());
                 }
 
-                System.Windows.Forms.ListViewItem temp = new System.Windows.Forms.ListViewItem(name, i);
-                this.lV_venice_south.Items.Add(temp);
+                this.lV_venice_south.Items.Add(new System.Windows.Forms.ListViewItem(name, i));
             }
 
             //populate special islands list, necesarry for right click size change menu
-            System.Windows.Forms.ListViewItem temp2 = new System.Windows.Forms.ListViewItem("Lord " + (1).ToString(), 0);
-            temp2.SubItems.Add("0");
-            lV_special.Items.Add(temp2);
-            temp2 = new System.Windows.Forms.ListViewItem("Lord " + (2).ToString(), 1);
-            lV_special.Items.Add(temp2);
-            temp2 = new System.Windows.Forms.ListViewItem("Lord " + (3).ToString(), 2);
-            lV_special.Items.Add(temp2);
-            temp2 = new System.Windows.Forms.ListViewItem("Wesir " + (1).ToString(), 3);
-            lV_special.Items.Add(temp2);
-            temp2 = new System.Windows.Forms.ListViewItem("Wesir " + (2).ToString(), 4);
-            lV_special.Items.Add(temp2);
-            temp2 = new System.Windows.Forms.ListViewItem("Wesir " + (3).ToString(), 5);
-            lV_special.Items.Add(temp2);
-            temp2 = new System.Windows.Forms.ListViewItem("Korsar " + (1).ToString(), 6);
-            lV_special.Items.Add(temp2);
-            temp2 = new System.Windows.Forms.ListViewItem("Korsar " + (2).ToString(), 7);
-            lV_special.Items.Add(temp2);
-            temp2 = new System.Windows.Forms.ListViewItem("Korsar " + (3).ToString(), 8);
-            lV_special.Items.Add(temp2);
+            System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem("Lord " + (1).ToString(), 0);
+            item.SubItems.Add("0");
+            lV_special.Items.Add(item);
+            item = new System.Windows.Forms.ListViewItem("Lord " + (2).ToString(), 1);
+            lV_special.Items.Add(item);
+            item = new System.Windows.Forms.ListViewItem("Lord " + (3).ToString(), 2);
+            lV_special.Items.Add(item);
+            item = new System.Windows.Forms.ListViewItem("Wesir " + (1).ToString(), 3);
+            lV_special.Items.Add(item);
+            item = new System.Windows.Forms.ListViewItem("Wesir " + (2).ToString(), 4);
+            lV_special.Items.Add(item);
+            item = new System.Windows.Forms.ListViewItem("Wesir " + (3).ToString(), 5);
+            lV_special.Items.Add(item);
+            item = new System.Windows.Forms.ListViewItem("Korsar " + (1).ToString(), 6);
+            lV_special.Items.Add(item);
+            item = new System.Windows.Forms.ListViewItem("Korsar " + (2).ToString(), 7);
+            lV_special.Items.Add(item);
+            item = new System.Windows.Forms.ListViewItem("Korsar " + (3).ToString(), 8);
+            lV_special.Items.Add(item);
 
             //call read cdata functions, work with default settings
             try
@@ -397,7 +389,7 @@ namespace Anno_Island_Mover
         {
             if (e.Button == MouseButtons.Right) //checkt ob rechte maustaste gedrückt wurde um menü aufzupoppen
             {
-                Map temp = (Map)sender;
+                Map map = (Map)sender;
 
                 // These are the same fields the island drag uses. A right click on the map
                 // overwrites the values from the last press on an island.
@@ -414,7 +406,7 @@ namespace Anno_Island_Mover
                 // Event coordinates are relative to the map control. The map's offset, the form's
                 // position and a fixed 50 px are added to place the menu near the cursor on
                 // screen.
-                cMS_Map.Show(e.X + temp.Left + this.Left, e.Y + temp.Top + this.Top + 50);
+                cMS_Map.Show(e.X + map.Left + this.Left, e.Y + map.Top + this.Top + 50);
             }
         }
 
@@ -423,19 +415,17 @@ namespace Anno_Island_Mover
         {
             if (selected != null) //nix wenn nichts ausgewählt ist
             {
-                double xfactor = 0;
-
                 // Pixels per map unit. With a map control 800 px wide and realsize 400 the factor
                 // is 2.0, so an island at Left 100 shows as coordinate 50. The same factor is used
                 // for Y, so the drawing is assumed to be square.
-                xfactor = (double)_map.Width / (double)_map.realsize;
+                double xfactor = (double)_map.Width / _map.realsize;
 
                 //set max coords
                 nUD_currIsland_X.Maximum = _map.realsize + selected.island_square;
                 nUD_currIsland_Y.Maximum = _map.realsize + selected.island_square;
                 //values
-                nUD_currIsland_X.Value = (int)((double)selected.Left / xfactor);
-                nUD_currIsland_Y.Value = (int)((double)selected.Top / xfactor);
+                nUD_currIsland_X.Value = (int)(selected.Left / xfactor);
+                nUD_currIsland_Y.Value = (int)(selected.Top / xfactor);
             }
         }
 
@@ -450,7 +440,7 @@ namespace Anno_Island_Mover
                 lastMouseX = e.X; //x-Wert wird gesetzt.
                 lastMouseY = e.Y; //Y-Wert wird gesetzt.
 
-                Island temp = (Island)sender;
+                Island island = (Island)sender;
 
                 //Deselect alle inseln
                 for (int i = 0; i < _map.number_of_islands; ++i)
@@ -458,10 +448,10 @@ namespace Anno_Island_Mover
                     _map.get_Island(i).selected = false;
                 }
                 //set islad to selected
-                temp.selected = true;
+                island.selected = true;
                 // The shared selected reference drives update_nUP_Coords and the keyboard
                 // movement.
-                selected = temp;
+                selected = island;
 
                 //Alle Inseln updaten
                 for (int i = 0; i < _map.number_of_islands; ++i)
@@ -475,10 +465,10 @@ namespace Anno_Island_Mover
             else if (e.Button == MouseButtons.Right) //rechter maus button gedrückt, inselmenü
             {
                 //reset toogles
-                Island temp = (Island)sender;
+                Island island = (Island)sender;
                 // The island is kept in rightclicked so the menu item handlers know which island
                 // to change after the menu closes.
-                rightclicked = temp;
+                rightclicked = island;
 
                 // All check marks are cleared first, so only the entries matching this island end
                 // up checked.
@@ -546,7 +536,7 @@ namespace Anno_Island_Mover
                     cMS_changeIsland.Enabled = false;
                 }
 
-                cMS_Island.Show(e.X + temp.Left + this.Left, e.Y + temp.Top + this.Top + 50);
+                cMS_Island.Show(e.X + island.Left + this.Left, e.Y + island.Top + this.Top + 50);
             }
         }
 
@@ -556,25 +546,22 @@ namespace Anno_Island_Mover
             //Sobald die Maustaste (Linke) gedrückt ist.
             if (_bButton_pressed)
             {
-                Island temp = (Island)sender;
+                Island island = (Island)sender;
 
                 // This bounds check uses the island's current Left and Top, before the move is
                 // applied. A single large step can still push it past the right or bottom edge;
                 // only negative cursor offsets are rejected here.
-                if (e.X >= 0 && e.Y >= 0 && temp.Left < _map.Width && temp.Top < _map.Height) //Check ob die veränderte position noch innerhalb des Formates befindet.
+                if (e.X >= 0 && e.Y >= 0 && island.Left < _map.Width && island.Top < _map.Height) //Check ob die veränderte position noch innerhalb des Formates befindet.
                 {
-                    int _Temp_X = e.X;
-                    int _Temp_Y = e.Y;
-
                     // While dragging, the island moves with the cursor, so e.X stays relative to
                     // the island. The difference from the press point set in PressButtonIsland is
                     // the step to move. For example, a press at 5 and a move event at 9 shift the
                     // island 4 px right.
-                    temp.Left += _Temp_X - lastMouseX;
-                    temp.Top += _Temp_Y - lastMouseY;
+                    island.Left += e.X - lastMouseX;
+                    island.Top += e.Y - lastMouseY;
 
                     //coords zum pfeil updaten
-                    temp.update_ratios(_map.Width);
+                    island.update_ratios(_map.Width);
 
                     //set coords
                     this.update_nUP_Coords();
@@ -631,12 +618,12 @@ namespace Anno_Island_Mover
             if (allowed) //called only if we are allowed to add
             {
                 //make new island to last place
-                Island temp = new Island(p_islandsize, p_culture, _map.size, _map.realsize, p_Pos_x, p_Pos_y, _map.Width);
+                Island island = new Island(p_islandsize, p_culture, _map.size, _map.realsize, p_Pos_x, p_Pos_y, _map.Width);
                 // Before the count is increased, the count equals the next free slot. ID, slot
                 // index and position in the list therefore match: with 3 islands, the new one gets
                 // ID 3 and slot 3.
-                temp.ID = _map.number_of_islands;
-                _map.set_Island(temp, _map.number_of_islands);
+                island.ID = _map.number_of_islands;
+                _map.set_Island(island, _map.number_of_islands);
 
                 _map.number_of_islands += 1;
 
@@ -937,12 +924,12 @@ namespace Anno_Island_Mover
         //rahmen um die ausgewählte insel zeichnen
         private void PaintIsland(object sender, PaintEventArgs e)
         {
-            Island temp = (Island)sender;
-            if (temp.selected)
+            Island island = (Island)sender;
+            if (island.selected)
             {
                 using (Pen pen = new Pen(Color.Red, 3))
                 {
-                    e.Graphics.DrawRectangle(pen, 1, 1, temp.Width - 3, temp.Height - 3);
+                    e.Graphics.DrawRectangle(pen, 1, 1, island.Width - 3, island.Height - 3);
                 }
             }
         }
@@ -1013,7 +1000,7 @@ namespace Anno_Island_Mover
         private void nUD_currIsland_X_ValueChanged(object sender, EventArgs e)
         {
             // The value shown for the current position leaves the island where it is.
-            if (selected != null && (int)((double)selected.Left / ((double)_map.Width / _map.realsize)) != (int)nUD_currIsland_X.Value)
+            if (selected != null && (int)(selected.Left / ((double)_map.Width / _map.realsize)) != (int)nUD_currIsland_X.Value)
             {
                 selected.Left = units_to_pixels((int)nUD_currIsland_X.Value);
                 selected.update_ratios(_map.Width);
@@ -1023,7 +1010,7 @@ namespace Anno_Island_Mover
         //Y koordinate eingegeben
         private void nUD_currIsland_Y_ValueChanged(object sender, EventArgs e)
         {
-            if (selected != null && (int)((double)selected.Top / ((double)_map.Width / _map.realsize)) != (int)nUD_currIsland_Y.Value)
+            if (selected != null && (int)(selected.Top / ((double)_map.Width / _map.realsize)) != (int)nUD_currIsland_Y.Value)
             {
                 selected.Top = units_to_pixels((int)nUD_currIsland_Y.Value);
                 selected.update_ratios(_map.Width);
@@ -1105,9 +1092,9 @@ namespace Anno_Island_Mover
         //inselmenü: insel löschen, die inseln danach rücken einen platz nach vorne
         private void cMS_delete_Click(object sender, EventArgs e)
         {
-            Island temp = rightclicked;
+            Island island = rightclicked;
 
-            switch (temp.culture)
+            switch (island.culture)
             {
                 case ISLAND_CULTURE.LORD:
                     _map.lord = false;
@@ -1126,13 +1113,13 @@ namespace Anno_Island_Mover
                     l_venice.Text = "Venedig: nicht platziert";
                     break;
                 default:
-                    count_island(temp.culture, temp.size, -1);
+                    count_island(island.culture, island.size, -1);
                     update_num_labels();
                     break;
             }
 
             //slots und IDs nachrücken
-            for (int i = temp.ID; i < _map.number_of_islands - 1; i++)
+            for (int i = island.ID; i < _map.number_of_islands - 1; i++)
             {
                 _map.set_Island(_map.get_Island(i + 1), i);
                 _map.get_Island(i).ID = i;
@@ -1140,11 +1127,11 @@ namespace Anno_Island_Mover
             _map.number_of_islands -= 1;
             _map.set_Island(null, _map.number_of_islands);
 
-            _map.Controls.Remove(temp);
-            if (selected == temp)
+            _map.Controls.Remove(island);
+            if (selected == island)
                 selected = null;
             rightclicked = null;
-            temp.Dispose();
+            island.Dispose();
 
             //set number
             l_number.Text = "platzierte Inseln: " + _map.number_of_islands;

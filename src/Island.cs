@@ -204,7 +204,7 @@ namespace Anno_Island_Mover
             _mapsize_in_pixels = p_pixels;
             // Pixels per map unit, e.g. 600 pixels over a real map size of 1200 gives 0.5, so a
             // MEDIUM square of 160 draws as 80 pixels.
-            double number = (double)p_pixels / (double)_real_map_size;
+            double number = (double)p_pixels / _real_map_size;
 
             // The cast truncates, so a fractional draw size is rounded down.
             _drawsize = (int)(number * _island_square);
